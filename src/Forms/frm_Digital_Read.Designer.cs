@@ -1,0 +1,536 @@
+namespace NORVIZO.Forms
+{
+    partial class frm_Digital_Read
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.btnOK = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cboLogicalRelationship = new System.Windows.Forms.ComboBox();
+            this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
+            this.btnChangeDevice = new System.Windows.Forms.Button();
+            this.analog_Device_Control8 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control7 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control6 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control5 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control4 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control3 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control2 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control1 = new MyControls.Analog_Device_Control();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // pictureBox1
+            // 
+            this.pictureBox1.Location = new System.Drawing.Point(79, 37);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new System.Drawing.Size(160, 160);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 5;
+            this.pictureBox1.TabStop = false;
+            // 
+            // btnOK
+            // 
+            this.btnOK.Location = new System.Drawing.Point(317, 47);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new System.Drawing.Size(125, 72);
+            this.btnOK.TabIndex = 0;
+            this.btnOK.Text = "OK";
+            this.btnOK.UseVisualStyleBackColor = true;
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            // 
+            // btnCancel
+            // 
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(469, 47);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(125, 72);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(390, 185);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(77, 12);
+            this.label2.TabIndex = 11;
+            this.label2.Text = "Relationship";
+            // 
+            // cboLogicalRelationship
+            // 
+            this.cboLogicalRelationship.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboLogicalRelationship.FormattingEnabled = true;
+            this.cboLogicalRelationship.Items.AddRange(new object[] {
+            "AND &&",
+            "OR ||"});
+            this.cboLogicalRelationship.Location = new System.Drawing.Point(473, 182);
+            this.cboLogicalRelationship.Name = "cboLogicalRelationship";
+            this.cboLogicalRelationship.Size = new System.Drawing.Size(121, 20);
+            this.cboLogicalRelationship.TabIndex = 3;
+            // 
+            // errorProvider1
+            // 
+            this.errorProvider1.ContainerControl = this;
+            // 
+            // btnChangeDevice
+            // 
+            this.btnChangeDevice.Location = new System.Drawing.Point(501, 125);
+            this.btnChangeDevice.Name = "btnChangeDevice";
+            this.btnChangeDevice.Size = new System.Drawing.Size(93, 35);
+            this.btnChangeDevice.TabIndex = 2;
+            this.btnChangeDevice.Text = "Change Device";
+            this.btnChangeDevice.UseVisualStyleBackColor = true;
+            this.btnChangeDevice.Click += new System.EventHandler(this.btnChangeDevice_Click);
+            // 
+            // analog_Device_Control8
+            // 
+            this.analog_Device_Control8.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control8.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control8.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control8.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control8.ComboBoxVisible = false;
+            this.analog_Device_Control8.Enabled = false;
+            this.analog_Device_Control8.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control8.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control8.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control8.GroupName = "GroupName";
+            this.analog_Device_Control8.IsUse = false;
+            this.analog_Device_Control8.Location = new System.Drawing.Point(469, 341);
+            this.analog_Device_Control8.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control8.Name = "analog_Device_Control8";
+            this.analog_Device_Control8.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control8.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control8.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control8.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control8.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control8.NumericUpDownVisible = false;
+            this.analog_Device_Control8.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control8.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control8.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control8.TabIndex = 11;
+            // 
+            // analog_Device_Control7
+            // 
+            this.analog_Device_Control7.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control7.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control7.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control7.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control7.ComboBoxVisible = false;
+            this.analog_Device_Control7.Enabled = false;
+            this.analog_Device_Control7.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control7.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control7.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control7.GroupName = "GroupName";
+            this.analog_Device_Control7.IsUse = false;
+            this.analog_Device_Control7.Location = new System.Drawing.Point(317, 341);
+            this.analog_Device_Control7.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control7.Name = "analog_Device_Control7";
+            this.analog_Device_Control7.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control7.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control7.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control7.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control7.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control7.NumericUpDownVisible = false;
+            this.analog_Device_Control7.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control7.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control7.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control7.TabIndex = 10;
+            // 
+            // analog_Device_Control6
+            // 
+            this.analog_Device_Control6.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control6.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control6.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control6.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control6.ComboBoxVisible = false;
+            this.analog_Device_Control6.Enabled = false;
+            this.analog_Device_Control6.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control6.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control6.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control6.GroupName = "GroupName";
+            this.analog_Device_Control6.IsUse = false;
+            this.analog_Device_Control6.Location = new System.Drawing.Point(165, 341);
+            this.analog_Device_Control6.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control6.Name = "analog_Device_Control6";
+            this.analog_Device_Control6.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control6.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control6.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control6.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control6.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control6.NumericUpDownVisible = false;
+            this.analog_Device_Control6.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control6.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control6.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control6.TabIndex = 9;
+            // 
+            // analog_Device_Control5
+            // 
+            this.analog_Device_Control5.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control5.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control5.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control5.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control5.ComboBoxVisible = false;
+            this.analog_Device_Control5.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control5.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control5.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control5.GroupName = "GroupName";
+            this.analog_Device_Control5.IsUse = false;
+            this.analog_Device_Control5.Location = new System.Drawing.Point(13, 341);
+            this.analog_Device_Control5.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control5.Name = "analog_Device_Control5";
+            this.analog_Device_Control5.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control5.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control5.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control5.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control5.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control5.NumericUpDownVisible = false;
+            this.analog_Device_Control5.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control5.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control5.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control5.TabIndex = 8;
+            // 
+            // analog_Device_Control4
+            // 
+            this.analog_Device_Control4.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control4.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control4.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control4.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control4.ComboBoxVisible = false;
+            this.analog_Device_Control4.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control4.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control4.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control4.GroupName = "GroupName";
+            this.analog_Device_Control4.IsUse = false;
+            this.analog_Device_Control4.Location = new System.Drawing.Point(469, 228);
+            this.analog_Device_Control4.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control4.Name = "analog_Device_Control4";
+            this.analog_Device_Control4.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control4.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control4.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control4.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control4.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control4.NumericUpDownVisible = false;
+            this.analog_Device_Control4.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control4.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control4.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control4.TabIndex = 7;
+            // 
+            // analog_Device_Control3
+            // 
+            this.analog_Device_Control3.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control3.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control3.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control3.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control3.ComboBoxVisible = false;
+            this.analog_Device_Control3.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control3.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control3.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control3.GroupName = "GroupName";
+            this.analog_Device_Control3.IsUse = false;
+            this.analog_Device_Control3.Location = new System.Drawing.Point(317, 228);
+            this.analog_Device_Control3.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control3.Name = "analog_Device_Control3";
+            this.analog_Device_Control3.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control3.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control3.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control3.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control3.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control3.NumericUpDownVisible = false;
+            this.analog_Device_Control3.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control3.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control3.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control3.TabIndex = 6;
+            // 
+            // analog_Device_Control2
+            // 
+            this.analog_Device_Control2.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control2.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control2.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control2.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control2.ComboBoxVisible = false;
+            this.analog_Device_Control2.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control2.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control2.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control2.GroupName = "GroupName";
+            this.analog_Device_Control2.IsUse = false;
+            this.analog_Device_Control2.Location = new System.Drawing.Point(165, 228);
+            this.analog_Device_Control2.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control2.Name = "analog_Device_Control2";
+            this.analog_Device_Control2.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control2.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control2.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control2.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control2.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control2.NumericUpDownVisible = false;
+            this.analog_Device_Control2.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control2.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control2.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control2.TabIndex = 5;
+            // 
+            // analog_Device_Control1
+            // 
+            this.analog_Device_Control1.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control1.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control1.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control1.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control1.ComboBoxVisible = false;
+            this.analog_Device_Control1.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control1.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control1.Font = new System.Drawing.Font("Verdana", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.analog_Device_Control1.GroupName = "GroupName";
+            this.analog_Device_Control1.IsUse = false;
+            this.analog_Device_Control1.Location = new System.Drawing.Point(13, 228);
+            this.analog_Device_Control1.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control1.Name = "analog_Device_Control1";
+            this.analog_Device_Control1.NumericUpDownFirstDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control1.NumericUpDownMaximum = new decimal(new int[] {
+            1023,
+            0,
+            0,
+            0});
+            this.analog_Device_Control1.NumericUpDownMinimum = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.analog_Device_Control1.NumericUpDownSecondDefaultValue = new decimal(new int[] {
+            50,
+            0,
+            0,
+            0});
+            this.analog_Device_Control1.numericUpDownValue = new decimal(new int[] {
+            60,
+            0,
+            0,
+            0});
+            this.analog_Device_Control1.NumericUpDownVisible = false;
+            this.analog_Device_Control1.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control1.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control1.Size = new System.Drawing.Size(136, 92);
+            this.analog_Device_Control1.TabIndex = 4;
+            // 
+            // frm_Digital_Read
+            // 
+            this.AcceptButton = this.btnOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(626, 444);
+            this.Controls.Add(this.btnChangeDevice);
+            this.Controls.Add(this.analog_Device_Control8);
+            this.Controls.Add(this.analog_Device_Control7);
+            this.Controls.Add(this.analog_Device_Control6);
+            this.Controls.Add(this.analog_Device_Control5);
+            this.Controls.Add(this.analog_Device_Control4);
+            this.Controls.Add(this.analog_Device_Control3);
+            this.Controls.Add(this.analog_Device_Control2);
+            this.Controls.Add(this.analog_Device_Control1);
+            this.Controls.Add(this.cboLogicalRelationship);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.pictureBox1);
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MaximumSize = new System.Drawing.Size(642, 483);
+            this.Name = "frm_Digital_Read";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Digital Read";
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        public System.Windows.Forms.PictureBox pictureBox1;
+        public System.Windows.Forms.Button btnOK;
+        public System.Windows.Forms.Button btnCancel;
+        private System.Windows.Forms.Label label2;
+        public System.Windows.Forms.ComboBox cboLogicalRelationship;
+        private System.Windows.Forms.ErrorProvider errorProvider1;
+        private MyControls.Analog_Device_Control analog_Device_Control1;
+        private MyControls.Analog_Device_Control analog_Device_Control4;
+        private MyControls.Analog_Device_Control analog_Device_Control3;
+        private MyControls.Analog_Device_Control analog_Device_Control2;
+        private MyControls.Analog_Device_Control analog_Device_Control7;
+        private MyControls.Analog_Device_Control analog_Device_Control6;
+        private MyControls.Analog_Device_Control analog_Device_Control5;
+        private MyControls.Analog_Device_Control analog_Device_Control8;
+        public System.Windows.Forms.Button btnChangeDevice;
+    }
+}

@@ -1,0 +1,1064 @@
+using System;
+using System.Collections.Generic;
+
+namespace NORVIZO.Forms
+{
+    public class frm_IR : global::System.Windows.Forms.Form
+    {
+        public frm_IR(MyClass.Device sourceDevice, MyTreeNode SelectTreeNode)
+        {
+            this.InitializeComponent();
+            this.selectTreeNode = SelectTreeNode;
+            this.pictureBox1.BackgroundImage = global::NORVIZO.Properties.Resources.IR;
+            this.pictureBox1.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
+            global::System.Drawing.Bitmap bitmap = new global::System.Drawing.Bitmap(global::NORVIZO.Properties.Resources.IR);
+            global::System.Drawing.Icon icon = global::System.Drawing.Icon.FromHandle(bitmap.GetHicon());
+            this.Icon = icon;
+            bool flag = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify;
+            if (flag)
+            {
+                this.btnChangeDevice.Enabled = true;
+            }
+            else
+            {
+                this.btnChangeDevice.Enabled = false;
+            }
+            bool flag2 = MyClass.In1_OnUse != MyClass.Device.IR && MyClass.In1_OnUse != sourceDevice && MyClass.In1_OnUse != MyClass.Device.NONE;
+            if (flag2)
+            {
+                this.analog_Device_Control1.Enabled = false;
+            }
+            bool flag3 = MyClass.In2_OnUse != MyClass.Device.IR && MyClass.In2_OnUse != sourceDevice && MyClass.In2_OnUse != MyClass.Device.NONE;
+            if (flag3)
+            {
+                this.analog_Device_Control2.Enabled = false;
+            }
+            bool flag4 = MyClass.In3_OnUse != MyClass.Device.IR && MyClass.In3_OnUse != sourceDevice && MyClass.In3_OnUse != MyClass.Device.NONE;
+            if (flag4)
+            {
+                this.analog_Device_Control3.Enabled = false;
+            }
+            bool flag5 = MyClass.In4_OnUse != MyClass.Device.IR && MyClass.In4_OnUse != sourceDevice && MyClass.In4_OnUse != MyClass.Device.NONE;
+            if (flag5)
+            {
+                this.analog_Device_Control4.Enabled = false;
+            }
+            bool flag6 = MyClass.In5_OnUse != MyClass.Device.IR && MyClass.In5_OnUse != sourceDevice && MyClass.In5_OnUse != MyClass.Device.NONE;
+            if (flag6)
+            {
+                this.analog_Device_Control5.Enabled = false;
+            }
+            bool flag7 = MyClass.In6_OnUse != MyClass.Device.IR && MyClass.In6_OnUse != sourceDevice && MyClass.In6_OnUse != MyClass.Device.NONE;
+            if (flag7)
+            {
+                this.analog_Device_Control6.Enabled = false;
+            }
+            bool flag8 = MyClass.In7_OnUse != MyClass.Device.IR && MyClass.In7_OnUse != sourceDevice && MyClass.In7_OnUse != MyClass.Device.NONE;
+            if (flag8)
+            {
+                this.analog_Device_Control7.Enabled = false;
+            }
+            bool flag9 = MyClass.In8_OnUse != MyClass.Device.IR && MyClass.In8_OnUse != sourceDevice && MyClass.In8_OnUse != MyClass.Device.NONE;
+            if (flag9)
+            {
+                this.analog_Device_Control8.Enabled = false;
+            }
+            bool flag10 = MyClass.In1_OnUseCount == 0;
+            if (flag10)
+            {
+                this.analog_Device_Control1.Enabled = true;
+            }
+            bool flag11 = MyClass.In2_OnUseCount == 0;
+            if (flag11)
+            {
+                this.analog_Device_Control2.Enabled = true;
+            }
+            bool flag12 = MyClass.In3_OnUseCount == 0;
+            if (flag12)
+            {
+                this.analog_Device_Control3.Enabled = true;
+            }
+            bool flag13 = MyClass.In4_OnUseCount == 0;
+            if (flag13)
+            {
+                this.analog_Device_Control4.Enabled = true;
+            }
+            bool flag14 = MyClass.In5_OnUseCount == 0;
+            if (flag14)
+            {
+                this.analog_Device_Control5.Enabled = true;
+            }
+            this.analog_Device_Control6.Enabled = false;
+            this.analog_Device_Control7.Enabled = false;
+            this.analog_Device_Control8.Enabled = false;
+            MyClass.LanguageDelegata = (MyClass.SetLanguage)Delegate.Combine(MyClass.LanguageDelegata, new MyClass.SetLanguage(this.ControlTextSetToChinese));
+            MyClass.LanguageDelegata = (MyClass.SetLanguage)Delegate.Combine(MyClass.LanguageDelegata, new MyClass.SetLanguage(this.ControlTextSetToEnglish));
+            MyClass.LanguageDelegata(MyClass.language);
+            this.cboLogicalRelationship.SelectedIndex = 0;
+            bool flag15 = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify;
+            if (flag15)
+            {
+                this.analog_Device_Control1.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control1.Name + "IsUse"));
+                this.analog_Device_Control2.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control2.Name + "IsUse"));
+                this.analog_Device_Control3.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control3.Name + "IsUse"));
+                this.analog_Device_Control4.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control4.Name + "IsUse"));
+                this.analog_Device_Control5.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control5.Name + "IsUse"));
+                this.analog_Device_Control6.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control6.Name + "IsUse"));
+                this.analog_Device_Control7.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control7.Name + "IsUse"));
+                this.analog_Device_Control8.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control8.Name + "IsUse"));
+                this.analog_Device_Control1.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control1.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control2.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control2.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control3.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control3.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control4.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control4.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control5.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control5.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control6.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control6.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control7.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control7.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control8.ComboBoxSelectIndex = ((int)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control8.Name + "ComboBoxSelectIndex"));
+                this.analog_Device_Control1.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control1.Name + "numericUpDownValue"));
+                this.analog_Device_Control2.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control2.Name + "numericUpDownValue"));
+                this.analog_Device_Control3.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control3.Name + "numericUpDownValue"));
+                this.analog_Device_Control4.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control4.Name + "numericUpDownValue"));
+                this.analog_Device_Control5.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control5.Name + "numericUpDownValue"));
+                this.analog_Device_Control6.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control6.Name + "numericUpDownValue"));
+                this.analog_Device_Control7.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control7.Name + "numericUpDownValue"));
+                this.analog_Device_Control8.numericUpDownValue = ((decimal)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control8.Name + "numericUpDownValue"));
+                this.analog_Device_Control1.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control1.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control2.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control2.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control3.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control3.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control4.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control4.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control5.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control5.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control6.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control6.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control7.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control7.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control8.FirstRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control8.Name + "FirstRadioButton_IsChecked"));
+                this.analog_Device_Control1.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control1.Name + "SecondRadioButton_IsChecked"));
+                this.analog_Device_Control2.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control2.Name + "SecondRadioButton_IsChecked"));
+                this.analog_Device_Control3.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control3.Name + "SecondRadioButton_IsChecked"));
+                this.analog_Device_Control4.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control4.Name + "SecondRadioButton_IsChecked"));
+                this.analog_Device_Control5.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control5.Name + "SecondRadioButton_IsChecked"));
+                this.analog_Device_Control6.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control6.Name + "SecondRadioButton_IsChecked"));
+                this.analog_Device_Control7.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control7.Name + "SecondRadioButton_IsChecked"));
+                this.analog_Device_Control8.SecondRadioButton_IsChecked = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control8.Name + "SecondRadioButton_IsChecked"));
+                this.cboLogicalRelationship.SelectedIndex = ((int)SelectTreeNode.FrmDataGetValue(this.cboLogicalRelationship.Name + "SelectedIndex"));
+            }
+        }
+
+        public void CreateNode(MyClass.Device device, MyTreeNode selectTreeNode)
+        {
+            MyTreeNode myTreeNode = new MyTreeNode();
+            List<string> list = new List<string>();
+            List<string> list2 = new List<string>();
+            List<string> list3 = new List<string>();
+            int i = 0;
+            myTreeNode.Name = device.ToString();
+            myTreeNode.ImageKey = myTreeNode.Name;
+            myTreeNode.SelectedImageKey = myTreeNode.Name;
+            bool flag = MyClass.language == MyClass.Language.CHINESE;
+            if (flag)
+            {
+                myTreeNode.Text = "红外传感器: ";
+            }
+            bool flag2 = MyClass.language == MyClass.Language.ENGLISH;
+            if (flag2)
+            {
+                myTreeNode.Text = myTreeNode.Name + ": ";
+            }
+            string text = string.Empty;
+            text = this.cboLogicalRelationship.SelectedItem.ToString();
+            list2.Add(text.Substring(text.Length - 2, 2));
+            list3.Add(text.Substring(text.Length - 2, 2));
+            bool flag3 = MyClass.language == MyClass.Language.CHINESE;
+            if (flag3)
+            {
+                bool isUse = this.analog_Device_Control1.IsUse;
+                if (isUse)
+                {
+                    list.Add("IN1");
+                    list3.Add("输入1");
+                    bool firstRadioButton_IsChecked = this.analog_Device_Control1.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control1.numericUpDownValue.ToString());
+                }
+                bool isUse2 = this.analog_Device_Control2.IsUse;
+                if (isUse2)
+                {
+                    list.Add("IN2");
+                    list3.Add("输入2");
+                    bool firstRadioButton_IsChecked2 = this.analog_Device_Control2.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked2)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control2.numericUpDownValue.ToString());
+                }
+                bool isUse3 = this.analog_Device_Control3.IsUse;
+                if (isUse3)
+                {
+                    list.Add("IN3");
+                    list3.Add("输入3");
+                    bool firstRadioButton_IsChecked3 = this.analog_Device_Control3.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked3)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control3.numericUpDownValue.ToString());
+                }
+                bool isUse4 = this.analog_Device_Control4.IsUse;
+                if (isUse4)
+                {
+                    list.Add("IN4");
+                    list3.Add("输入4");
+                    bool firstRadioButton_IsChecked4 = this.analog_Device_Control4.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked4)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control4.numericUpDownValue.ToString());
+                }
+                bool isUse5 = this.analog_Device_Control5.IsUse;
+                if (isUse5)
+                {
+                    list.Add("IN5");
+                    list3.Add("输入5");
+                    bool firstRadioButton_IsChecked5 = this.analog_Device_Control5.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked5)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control5.numericUpDownValue.ToString());
+                }
+                bool isUse6 = this.analog_Device_Control6.IsUse;
+                if (isUse6)
+                {
+                    list.Add("IN6");
+                    list3.Add("输入6");
+                    bool firstRadioButton_IsChecked6 = this.analog_Device_Control6.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked6)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control6.numericUpDownValue.ToString());
+                }
+                bool isUse7 = this.analog_Device_Control7.IsUse;
+                if (isUse7)
+                {
+                    list.Add("IN7");
+                    list3.Add("输入7");
+                    bool firstRadioButton_IsChecked7 = this.analog_Device_Control7.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked7)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control7.numericUpDownValue.ToString());
+                }
+                bool isUse8 = this.analog_Device_Control8.IsUse;
+                if (isUse8)
+                {
+                    list.Add("IN8");
+                    list3.Add("输入8");
+                    bool firstRadioButton_IsChecked8 = this.analog_Device_Control8.FirstRadioButton_IsChecked;
+                    if (firstRadioButton_IsChecked8)
+                    {
+                        list3.Add("有感应");
+                    }
+                    else
+                    {
+                        list3.Add("无感应");
+                    }
+                    list3.Add(this.analog_Device_Control8.numericUpDownValue.ToString());
+                }
+            }
+            bool isUse9 = this.analog_Device_Control1.IsUse;
+            if (isUse9)
+            {
+                list.Add("IN1");
+                list2.Add("IN1");
+                bool firstRadioButton_IsChecked9 = this.analog_Device_Control1.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked9)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control1.numericUpDownValue.ToString());
+            }
+            bool isUse10 = this.analog_Device_Control2.IsUse;
+            if (isUse10)
+            {
+                list.Add("IN2");
+                list2.Add("IN2");
+                bool firstRadioButton_IsChecked10 = this.analog_Device_Control2.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked10)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control2.numericUpDownValue.ToString());
+            }
+            bool isUse11 = this.analog_Device_Control3.IsUse;
+            if (isUse11)
+            {
+                list.Add("IN3");
+                list2.Add("IN3");
+                bool firstRadioButton_IsChecked11 = this.analog_Device_Control3.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked11)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control3.numericUpDownValue.ToString());
+            }
+            bool isUse12 = this.analog_Device_Control4.IsUse;
+            if (isUse12)
+            {
+                list.Add("IN4");
+                list2.Add("IN4");
+                bool firstRadioButton_IsChecked12 = this.analog_Device_Control4.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked12)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control4.numericUpDownValue.ToString());
+            }
+            bool isUse13 = this.analog_Device_Control5.IsUse;
+            if (isUse13)
+            {
+                list.Add("IN5");
+                list2.Add("IN5");
+                bool firstRadioButton_IsChecked13 = this.analog_Device_Control5.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked13)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control5.numericUpDownValue.ToString());
+            }
+            bool isUse14 = this.analog_Device_Control6.IsUse;
+            if (isUse14)
+            {
+                list.Add("IN6");
+                list2.Add("IN6");
+                bool firstRadioButton_IsChecked14 = this.analog_Device_Control6.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked14)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control6.numericUpDownValue.ToString());
+            }
+            bool isUse15 = this.analog_Device_Control7.IsUse;
+            if (isUse15)
+            {
+                list.Add("IN7");
+                list2.Add("IN7");
+                bool firstRadioButton_IsChecked15 = this.analog_Device_Control7.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked15)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control7.numericUpDownValue.ToString());
+            }
+            bool isUse16 = this.analog_Device_Control8.IsUse;
+            if (isUse16)
+            {
+                list.Add("IN8");
+                list2.Add("IN8");
+                bool firstRadioButton_IsChecked16 = this.analog_Device_Control8.FirstRadioButton_IsChecked;
+                if (firstRadioButton_IsChecked16)
+                {
+                    list2.Add("Sensed");
+                }
+                else
+                {
+                    list2.Add("None");
+                }
+                list2.Add(this.analog_Device_Control8.numericUpDownValue.ToString());
+            }
+            bool flag4 = list.Count == 0;
+            MyTreeNode myTreeNode2;
+            if (flag4)
+            {
+                bool flag5 = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Add;
+                if (flag5)
+                {
+                    return;
+                }
+                MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
+            }
+            bool flag6 = MyClass.language == MyClass.Language.CHINESE;
+            if (flag6)
+            {
+                i = 1;
+                while (i < list3.Count)
+                {
+                    myTreeNode2 = myTreeNode;
+                    myTreeNode2.Text = string.Concat(new string[]
+                    {
+                        myTreeNode2.Text,
+                        "[",
+                        list3[i],
+                        "]=[",
+                        list3[i + 1],
+                        "][",
+                        list3[i + 2],
+                        "] ",
+                        list3[0],
+                        " "
+                    });
+                    i += 3;
+                }
+            }
+            bool flag7 = MyClass.language == MyClass.Language.ENGLISH;
+            if (flag7)
+            {
+                i = 1;
+                while (i < list2.Count)
+                {
+                    myTreeNode2 = myTreeNode;
+                    myTreeNode2.Text = string.Concat(new string[]
+                    {
+                        myTreeNode2.Text,
+                        "[",
+                        list2[i],
+                        "]=[",
+                        list2[i + 1],
+                        "][",
+                        list2[i + 2],
+                        "] ",
+                        list2[0],
+                        " "
+                    });
+                    i += 3;
+                }
+            }
+            myTreeNode.Text = myTreeNode.Text.Substring(0, myTreeNode.Text.Length - 3) + MyClass.AddSpace(16);
+            bool isUse17 = this.analog_Device_Control1.IsUse;
+            if (isUse17)
+            {
+                MyClass.In1_OnUse = MyClass.Device.IR;
+            }
+            bool isUse18 = this.analog_Device_Control2.IsUse;
+            if (isUse18)
+            {
+                MyClass.In2_OnUse = MyClass.Device.IR;
+            }
+            bool isUse19 = this.analog_Device_Control3.IsUse;
+            if (isUse19)
+            {
+                MyClass.In3_OnUse = MyClass.Device.IR;
+            }
+            bool isUse20 = this.analog_Device_Control4.IsUse;
+            if (isUse20)
+            {
+                MyClass.In4_OnUse = MyClass.Device.IR;
+            }
+            bool isUse21 = this.analog_Device_Control5.IsUse;
+            if (isUse21)
+            {
+                MyClass.In5_OnUse = MyClass.Device.IR;
+            }
+            bool isUse22 = this.analog_Device_Control6.IsUse;
+            if (isUse22)
+            {
+                MyClass.In6_OnUse = MyClass.Device.IR;
+            }
+            bool isUse23 = this.analog_Device_Control7.IsUse;
+            if (isUse23)
+            {
+                MyClass.In7_OnUse = MyClass.Device.IR;
+            }
+            bool isUse24 = this.analog_Device_Control8.IsUse;
+            if (isUse24)
+            {
+                MyClass.In8_OnUse = MyClass.Device.IR;
+            }
+            myTreeNode.FrmDataClearAllValue();
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control1.Name + "IsUse", this.analog_Device_Control1.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control2.Name + "IsUse", this.analog_Device_Control2.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control3.Name + "IsUse", this.analog_Device_Control3.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control4.Name + "IsUse", this.analog_Device_Control4.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control5.Name + "IsUse", this.analog_Device_Control5.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control6.Name + "IsUse", this.analog_Device_Control6.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control7.Name + "IsUse", this.analog_Device_Control7.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control8.Name + "IsUse", this.analog_Device_Control8.IsUse);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control1.Name + "ComboBoxSelectIndex", this.analog_Device_Control1.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control2.Name + "ComboBoxSelectIndex", this.analog_Device_Control2.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control3.Name + "ComboBoxSelectIndex", this.analog_Device_Control3.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control4.Name + "ComboBoxSelectIndex", this.analog_Device_Control4.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control5.Name + "ComboBoxSelectIndex", this.analog_Device_Control5.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control6.Name + "ComboBoxSelectIndex", this.analog_Device_Control6.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control7.Name + "ComboBoxSelectIndex", this.analog_Device_Control7.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control8.Name + "ComboBoxSelectIndex", this.analog_Device_Control8.ComboBoxSelectIndex);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control1.Name + "numericUpDownValue", this.analog_Device_Control1.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control2.Name + "numericUpDownValue", this.analog_Device_Control2.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control3.Name + "numericUpDownValue", this.analog_Device_Control3.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control4.Name + "numericUpDownValue", this.analog_Device_Control4.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control5.Name + "numericUpDownValue", this.analog_Device_Control5.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control6.Name + "numericUpDownValue", this.analog_Device_Control6.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control7.Name + "numericUpDownValue", this.analog_Device_Control7.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control8.Name + "numericUpDownValue", this.analog_Device_Control8.numericUpDownValue);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control1.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control1.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control2.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control2.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control3.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control3.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control4.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control4.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control5.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control5.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control6.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control6.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control7.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control7.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control8.Name + "FirstRadioButton_IsChecked", this.analog_Device_Control8.FirstRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control1.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control1.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control2.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control2.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control3.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control3.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control4.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control4.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control5.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control5.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control6.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control6.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control7.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control7.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.analog_Device_Control8.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control8.SecondRadioButton_IsChecked);
+            myTreeNode.FrmDataAddValue(this.cboLogicalRelationship.Name + "SelectedIndex", this.cboLogicalRelationship.SelectedIndex);
+            myTreeNode.Port = list;
+            myTreeNode.IndentType = MyClass.IndentType.Indent_If;
+            myTreeNode.NodeMessage = list2;
+            MyClass.AddToTreeview(myTreeNode, selectTreeNode, true);
+        }
+
+        public static string GetMessage(MyTreeNode node)
+        {
+            string text = string.Empty;
+            int i = 0;
+            bool flag = node.ID != string.Empty;
+            if (flag)
+            {
+                text = text + "\n" + MyClass.AddTab(node.IndentCount);
+                text = text + "Label_" + node.ID + ":  \n";
+                text += MyClass.AddTab(node.IndentCount);
+            }
+            text += "if( ";
+            i = 1;
+            while (i < node.NodeMessage.Count)
+            {
+                text = text + node.Name + "(";
+                text = text + node.NodeMessage[i] + "," + node.NodeMessage[i + 1] + "," + node.NodeMessage[i + 2] + ")";
+                text = text + " " + node.NodeMessage[0] + " ";
+                i += 3;
+            }
+            text = text.Substring(0, text.Length - 3);
+            text += "){";
+            return text;
+        }
+
+        private void btnCancel_Click(object sender, EventArgs e)
+        {
+            base.Close();
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            this.CreateNode(MyClass.Device.IR, this.selectTreeNode);
+            base.Close();
+        }
+
+        private void ControlTextSetToChinese(MyClass.Language language)
+        {
+            bool flag = language == MyClass.Language.CHINESE;
+            if (flag)
+            {
+                this.btnOK.Text = "确认";
+                this.btnCancel.Text = "取消";
+                this.Text = "红外传感器";
+                this.btnChangeDevice.Text = "更换设备";
+                this.label2.Text = "逻辑关系";
+                this.analog_Device_Control1.GroupName = " 输入1";
+                this.analog_Device_Control2.GroupName = " 输入2";
+                this.analog_Device_Control3.GroupName = " 输入3";
+                this.analog_Device_Control4.GroupName = " 输入4";
+                this.analog_Device_Control5.GroupName = " 输入5";
+                this.analog_Device_Control6.GroupName = " 输入6";
+                this.analog_Device_Control7.GroupName = " 输入7";
+                this.analog_Device_Control8.GroupName = " 输入8";
+                this.analog_Device_Control1.CheckBoxName = "使用";
+                this.analog_Device_Control2.CheckBoxName = "使用";
+                this.analog_Device_Control3.CheckBoxName = "使用";
+                this.analog_Device_Control4.CheckBoxName = "使用";
+                this.analog_Device_Control5.CheckBoxName = "使用";
+                this.analog_Device_Control6.CheckBoxName = "使用";
+                this.analog_Device_Control7.CheckBoxName = "使用";
+                this.analog_Device_Control8.CheckBoxName = "使用";
+                this.analog_Device_Control1.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control2.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control3.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control4.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control5.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control6.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control7.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control8.ComboBoxFirstItemText = "避障";
+                this.analog_Device_Control1.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control2.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control3.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control4.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control5.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control6.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control7.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control8.ComboBoxSencodItemText = "寻线";
+                this.analog_Device_Control1.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control2.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control3.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control4.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control5.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control6.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control7.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control8.FirstRadioButton_Text = "感应";
+                this.analog_Device_Control1.SecondRadioButton_Text = "无感应";
+                this.analog_Device_Control2.SecondRadioButton_Text = "无感应";
+                this.analog_Device_Control3.SecondRadioButton_Text = "无感应";
+                this.analog_Device_Control4.SecondRadioButton_Text = "无感应";
+                this.analog_Device_Control5.SecondRadioButton_Text = "无感应";
+                this.analog_Device_Control6.SecondRadioButton_Text = "无感应";
+                this.analog_Device_Control7.SecondRadioButton_Text = "无感应";
+                this.analog_Device_Control8.SecondRadioButton_Text = "无感应";
+            }
+        }
+
+        private void ControlTextSetToEnglish(MyClass.Language language)
+        {
+            bool flag = language == MyClass.Language.ENGLISH;
+            if (flag)
+            {
+                this.btnOK.Text = "OK";
+                this.btnCancel.Text = "Cancel";
+                this.Text = "IR";
+                this.btnChangeDevice.Text = "Change device";
+                this.label2.Text = "Relationship";
+                this.analog_Device_Control1.GroupName = "IN1";
+                this.analog_Device_Control2.GroupName = "IN2";
+                this.analog_Device_Control3.GroupName = "IN3";
+                this.analog_Device_Control4.GroupName = "IN4";
+                this.analog_Device_Control5.GroupName = "IN5";
+                this.analog_Device_Control6.GroupName = "IN6";
+                this.analog_Device_Control7.GroupName = "IN7";
+                this.analog_Device_Control8.GroupName = "IN8";
+                this.analog_Device_Control1.CheckBoxName = "Use";
+                this.analog_Device_Control2.CheckBoxName = "Use";
+                this.analog_Device_Control3.CheckBoxName = "Use";
+                this.analog_Device_Control4.CheckBoxName = "Use";
+                this.analog_Device_Control5.CheckBoxName = "Use";
+                this.analog_Device_Control6.CheckBoxName = "Use";
+                this.analog_Device_Control7.CheckBoxName = "Use";
+                this.analog_Device_Control8.CheckBoxName = "Use";
+                this.analog_Device_Control1.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control2.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control3.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control4.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control5.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control6.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control7.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control8.ComboBoxFirstItemText = "Avoid";
+                this.analog_Device_Control1.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control2.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control3.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control4.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control5.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control6.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control7.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control8.ComboBoxSencodItemText = "Line";
+                this.analog_Device_Control1.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control2.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control3.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control4.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control5.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control6.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control7.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control8.FirstRadioButton_Text = "Sensed";
+                this.analog_Device_Control1.SecondRadioButton_Text = "None";
+                this.analog_Device_Control2.SecondRadioButton_Text = "None";
+                this.analog_Device_Control3.SecondRadioButton_Text = "None";
+                this.analog_Device_Control4.SecondRadioButton_Text = "None";
+                this.analog_Device_Control5.SecondRadioButton_Text = "None";
+                this.analog_Device_Control6.SecondRadioButton_Text = "None";
+                this.analog_Device_Control7.SecondRadioButton_Text = "None";
+                this.analog_Device_Control8.SecondRadioButton_Text = "None";
+            }
+        }
+
+        private void btnChangeDevice_Click(object sender, EventArgs e)
+        {
+            new frm_ChangeToOtherDevice(this.selectTreeNode, MyClass.Device.IR).ShowDialog();
+            base.Close();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            bool flag = disposing && this.components != null;
+            if (flag)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.pictureBox1 = new global::System.Windows.Forms.PictureBox();
+            this.btnOK = new global::System.Windows.Forms.Button();
+            this.btnCancel = new global::System.Windows.Forms.Button();
+            this.label2 = new global::System.Windows.Forms.Label();
+            this.cboLogicalRelationship = new global::System.Windows.Forms.ComboBox();
+            this.btnChangeDevice = new global::System.Windows.Forms.Button();
+            this.analog_Device_Control8 = new global::MyControls.Analog_Device_Control();
+            this.analog_Device_Control7 = new global::MyControls.Analog_Device_Control();
+            this.analog_Device_Control6 = new global::MyControls.Analog_Device_Control();
+            this.analog_Device_Control5 = new global::MyControls.Analog_Device_Control();
+            this.analog_Device_Control4 = new global::MyControls.Analog_Device_Control();
+            this.analog_Device_Control3 = new global::MyControls.Analog_Device_Control();
+            this.analog_Device_Control2 = new global::MyControls.Analog_Device_Control();
+            this.analog_Device_Control1 = new global::MyControls.Analog_Device_Control();
+            ((global::System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
+            base.SuspendLayout();
+            this.pictureBox1.Location = new global::System.Drawing.Point(135, 12);
+            this.pictureBox1.Name = "pictureBox1";
+            this.pictureBox1.Size = new global::System.Drawing.Size(160, 160);
+            this.pictureBox1.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.TabIndex = 5;
+            this.pictureBox1.TabStop = false;
+            this.btnOK.Location = new global::System.Drawing.Point(485, 29);
+            this.btnOK.Name = "btnOK";
+            this.btnOK.Size = new global::System.Drawing.Size(118, 60);
+            this.btnOK.TabIndex = 0;
+            this.btnOK.Text = "OK";
+            this.btnOK.UseVisualStyleBackColor = true;
+            this.btnOK.Click += new global::System.EventHandler(this.btnOK_Click);
+            this.btnCancel.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new global::System.Drawing.Point(618, 29);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new global::System.Drawing.Size(118, 60);
+            this.btnCancel.TabIndex = 1;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new global::System.EventHandler(this.btnCancel_Click);
+            this.label2.AutoSize = true;
+            this.label2.Font = new global::System.Drawing.Font("Courier New", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.label2.Location = new global::System.Drawing.Point(537, 157);
+            this.label2.Name = "label2";
+            this.label2.Size = new global::System.Drawing.Size(91, 15);
+            this.label2.TabIndex = 11;
+            this.label2.Text = "Relationship";
+            this.cboLogicalRelationship.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboLogicalRelationship.FormattingEnabled = true;
+            this.cboLogicalRelationship.Items.AddRange(new object[]
+            {
+                "AND &&",
+                "OR ||"
+            });
+            this.cboLogicalRelationship.Location = new global::System.Drawing.Point(634, 156);
+            this.cboLogicalRelationship.Name = "cboLogicalRelationship";
+            this.cboLogicalRelationship.Size = new global::System.Drawing.Size(102, 20);
+            this.cboLogicalRelationship.TabIndex = 3;
+            this.btnChangeDevice.Location = new global::System.Drawing.Point(643, 102);
+            this.btnChangeDevice.Name = "btnChangeDevice";
+            this.btnChangeDevice.Size = new global::System.Drawing.Size(93, 35);
+            this.btnChangeDevice.TabIndex = 2;
+            this.btnChangeDevice.Text = "Change Device";
+            this.btnChangeDevice.UseVisualStyleBackColor = true;
+            this.btnChangeDevice.Click += new global::System.EventHandler(this.btnChangeDevice_Click);
+            this.analog_Device_Control8.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control8.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control8.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control8.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control8.ComboBoxVisible = true;
+            this.analog_Device_Control8.Enabled = false;
+            this.analog_Device_Control8.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control8.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control8.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control8.GroupName = "GroupName";
+            this.analog_Device_Control8.IsUse = false;
+            this.analog_Device_Control8.Location = new global::System.Drawing.Point(565, 301);
+            this.analog_Device_Control8.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control8.Name = "analog_Device_Control8";
+            this.analog_Device_Control8.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control8.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control8.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control8.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control8.numericUpDownValue = 185m;
+            this.analog_Device_Control8.NumericUpDownVisible = true;
+            this.analog_Device_Control8.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control8.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control8.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control8.TabIndex = 11;
+            this.analog_Device_Control7.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control7.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control7.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control7.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control7.ComboBoxVisible = true;
+            this.analog_Device_Control7.Enabled = false;
+            this.analog_Device_Control7.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control7.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control7.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control7.GroupName = "GroupName";
+            this.analog_Device_Control7.IsUse = false;
+            this.analog_Device_Control7.Location = new global::System.Drawing.Point(376, 301);
+            this.analog_Device_Control7.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control7.Name = "analog_Device_Control7";
+            this.analog_Device_Control7.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control7.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control7.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control7.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control7.numericUpDownValue = 185m;
+            this.analog_Device_Control7.NumericUpDownVisible = true;
+            this.analog_Device_Control7.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control7.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control7.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control7.TabIndex = 10;
+            this.analog_Device_Control6.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control6.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control6.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control6.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control6.ComboBoxVisible = true;
+            this.analog_Device_Control6.Enabled = false;
+            this.analog_Device_Control6.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control6.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control6.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control6.GroupName = "GroupName";
+            this.analog_Device_Control6.IsUse = false;
+            this.analog_Device_Control6.Location = new global::System.Drawing.Point(197, 301);
+            this.analog_Device_Control6.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control6.Name = "analog_Device_Control6";
+            this.analog_Device_Control6.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control6.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control6.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control6.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control6.numericUpDownValue = 185m;
+            this.analog_Device_Control6.NumericUpDownVisible = true;
+            this.analog_Device_Control6.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control6.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control6.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control6.TabIndex = 9;
+            this.analog_Device_Control5.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control5.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control5.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control5.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control5.ComboBoxVisible = true;
+            this.analog_Device_Control5.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control5.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control5.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control5.GroupName = "GroupName";
+            this.analog_Device_Control5.IsUse = false;
+            this.analog_Device_Control5.Location = new global::System.Drawing.Point(13, 301);
+            this.analog_Device_Control5.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control5.Name = "analog_Device_Control5";
+            this.analog_Device_Control5.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control5.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control5.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control5.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control5.numericUpDownValue = 185m;
+            this.analog_Device_Control5.NumericUpDownVisible = true;
+            this.analog_Device_Control5.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control5.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control5.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control5.TabIndex = 8;
+            this.analog_Device_Control4.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control4.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control4.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control4.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control4.ComboBoxVisible = true;
+            this.analog_Device_Control4.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control4.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control4.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control4.GroupName = "GroupName";
+            this.analog_Device_Control4.IsUse = false;
+            this.analog_Device_Control4.Location = new global::System.Drawing.Point(565, 187);
+            this.analog_Device_Control4.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control4.Name = "analog_Device_Control4";
+            this.analog_Device_Control4.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control4.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control4.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control4.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control4.numericUpDownValue = 185m;
+            this.analog_Device_Control4.NumericUpDownVisible = true;
+            this.analog_Device_Control4.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control4.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control4.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control4.TabIndex = 7;
+            this.analog_Device_Control3.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control3.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control3.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control3.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control3.ComboBoxVisible = true;
+            this.analog_Device_Control3.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control3.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control3.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control3.GroupName = "GroupName";
+            this.analog_Device_Control3.IsUse = false;
+            this.analog_Device_Control3.Location = new global::System.Drawing.Point(376, 187);
+            this.analog_Device_Control3.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control3.Name = "analog_Device_Control3";
+            this.analog_Device_Control3.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control3.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control3.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control3.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control3.numericUpDownValue = 185m;
+            this.analog_Device_Control3.NumericUpDownVisible = true;
+            this.analog_Device_Control3.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control3.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control3.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control3.TabIndex = 6;
+            this.analog_Device_Control2.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control2.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control2.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control2.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control2.ComboBoxVisible = true;
+            this.analog_Device_Control2.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control2.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control2.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control2.GroupName = "GroupName";
+            this.analog_Device_Control2.IsUse = false;
+            this.analog_Device_Control2.Location = new global::System.Drawing.Point(197, 187);
+            this.analog_Device_Control2.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control2.Name = "analog_Device_Control2";
+            this.analog_Device_Control2.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control2.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control2.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control2.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control2.numericUpDownValue = 185m;
+            this.analog_Device_Control2.NumericUpDownVisible = true;
+            this.analog_Device_Control2.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control2.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control2.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control2.TabIndex = 5;
+            this.analog_Device_Control1.CheckBoxName = "CheckBoxName";
+            this.analog_Device_Control1.ComboBoxFirstItemText = "Item1";
+            this.analog_Device_Control1.ComboBoxSelectIndex = 0;
+            this.analog_Device_Control1.ComboBoxSencodItemText = "Item2";
+            this.analog_Device_Control1.ComboBoxVisible = true;
+            this.analog_Device_Control1.FirstRadioButton_IsChecked = true;
+            this.analog_Device_Control1.FirstRadioButton_Text = "Text";
+            this.analog_Device_Control1.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control1.GroupName = "GroupName";
+            this.analog_Device_Control1.IsUse = false;
+            this.analog_Device_Control1.Location = new global::System.Drawing.Point(13, 187);
+            this.analog_Device_Control1.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control1.Name = "analog_Device_Control1";
+            this.analog_Device_Control1.NumericUpDownFirstDefaultValue = 185m;
+            this.analog_Device_Control1.NumericUpDownMaximum = 1023m;
+            this.analog_Device_Control1.NumericUpDownMinimum = 0m;
+            this.analog_Device_Control1.NumericUpDownSecondDefaultValue = 350m;
+            this.analog_Device_Control1.numericUpDownValue = 185m;
+            this.analog_Device_Control1.NumericUpDownVisible = true;
+            this.analog_Device_Control1.SecondRadioButton_IsChecked = false;
+            this.analog_Device_Control1.SecondRadioButton_Text = "Text";
+            this.analog_Device_Control1.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control1.TabIndex = 4;
+            base.AcceptButton = this.btnOK;
+            this.AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 12f);
+            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            base.CancelButton = this.btnCancel;
+            base.ClientSize = new global::System.Drawing.Size(754, 414);
+            base.Controls.Add(this.analog_Device_Control8);
+            base.Controls.Add(this.analog_Device_Control7);
+            base.Controls.Add(this.analog_Device_Control6);
+            base.Controls.Add(this.analog_Device_Control5);
+            base.Controls.Add(this.analog_Device_Control4);
+            base.Controls.Add(this.analog_Device_Control3);
+            base.Controls.Add(this.analog_Device_Control2);
+            base.Controls.Add(this.btnChangeDevice);
+            base.Controls.Add(this.analog_Device_Control1);
+            base.Controls.Add(this.cboLogicalRelationship);
+            base.Controls.Add(this.label2);
+            base.Controls.Add(this.btnCancel);
+            base.Controls.Add(this.btnOK);
+            base.Controls.Add(this.pictureBox1);
+            this.ForeColor = global::System.Drawing.SystemColors.ControlText;
+            this.KeyPreview = true;
+            this.MaximizeBox = false;
+            this.MaximumSize = new global::System.Drawing.Size(770, 453);
+            base.Name = "frm_IR";
+            base.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "IR";
+            ((global::System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
+            base.ResumeLayout(false);
+            base.PerformLayout();
+        }
+
+        public global::System.Windows.Forms.PictureBox pictureBox1;
+
+        public global::System.Windows.Forms.Button btnOK;
+
+        public global::System.Windows.Forms.Button btnCancel;
+
+        private global::System.Windows.Forms.Label label2;
+
+        public global::System.Windows.Forms.ComboBox cboLogicalRelationship;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control1;
+
+        public global::System.Windows.Forms.Button btnChangeDevice;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control2;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control3;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control4;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control5;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control6;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control7;
+
+        private global::MyControls.Analog_Device_Control analog_Device_Control8;
+
+        private MyTreeNode selectTreeNode = new MyTreeNode();
+
+        private global::System.ComponentModel.IContainer components = null;
+    }
+}
