@@ -10,7 +10,7 @@ using System.Security.Permissions;
 namespace NORVIZO
 {
     [Serializable]
-    public class MyTreeNode : TreeNode
+    public class MyTreeNode : TreeNode, ISerializable
     {
         public MyTreeNode()
         {
@@ -42,6 +42,22 @@ namespace NORVIZO
             IndentType = (MyClass.IndentType)info.GetValue("IndentType", typeof(MyClass.IndentType));
             IndentCount = info.GetInt32("IndentCount");
             mark = info.GetString("mark");
+            // Mono's TreeNode writes neither Name nor the image keys, and reads back no child it
+            // wrote, so the node carries them itself; .NET's base has restored the children already.
+            Name = info.GetString("MyTreeNode.Name");
+            ImageKey = info.GetString("MyTreeNode.ImageKey");
+            SelectedImageKey = info.GetString("MyTreeNode.SelectedImageKey");
+            if (Nodes.Count == 0)
+                Nodes.AddRange((MyTreeNode[])info.GetValue("MyTreeNode.Children", typeof(MyTreeNode[])));
+        }
+
+        /// <summary>
+        /// Mono's TreeNode does not call the virtual Serialize from GetObjectData, so the node
+        /// implements the interface again to have its fields written on every runtime.
+        /// </summary>
+        void ISerializable.GetObjectData(SerializationInfo si, StreamingContext context)
+        {
+            Serialize(si, context);
         }
 
         [SecurityPermissionAttribute(SecurityAction.Demand, SerializationFormatter = true)]
@@ -59,6 +75,12 @@ namespace NORVIZO
             si.AddValue("IndentType", (object)IndentType);
             si.AddValue("IndentCount", IndentCount);
             si.AddValue("mark", (object)mark);
+            si.AddValue("MyTreeNode.Name", Name);
+            si.AddValue("MyTreeNode.ImageKey", ImageKey);
+            si.AddValue("MyTreeNode.SelectedImageKey", SelectedImageKey);
+            MyTreeNode[] children = new MyTreeNode[Nodes.Count];
+            Nodes.CopyTo(children, 0);
+            si.AddValue("MyTreeNode.Children", children);
 
         }
 

@@ -1,4 +1,3 @@
-using MyClass;
 using MyControls;
 using System;
 using System.Collections.Generic;

@@ -1,0 +1,17 @@
+// PLACEHOLDER: replaced by the real dialog.
+using System.Windows.Forms;
+
+namespace NORVIZO.Forms
+{
+    public partial class frm_Buzzer : Form
+    {
+        public frm_Buzzer(MyClass.Device sourceDevice, MyTreeNode SelectTreeNode)
+        {
+        }
+
+        public static string GetMessage(MyTreeNode node)
+        {
+            return string.Empty;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+// PLACEHOLDER: replaced by the real dialog.
+using System.Windows.Forms;
+
+namespace NORVIZO.Forms
+{
+    public partial class frm_Cds : Form
+    {
+        public frm_Cds(MyClass.Device sourceDevice, MyTreeNode SelectTreeNode)
+        {
+        }
+
+        public static string GetMessage(MyTreeNode node)
+        {
+            return string.Empty;
+        }
+    }
+}

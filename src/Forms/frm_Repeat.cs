@@ -1,0 +1,17 @@
+// PLACEHOLDER: replaced by the real dialog.
+using System.Windows.Forms;
+
+namespace NORVIZO.Forms
+{
+    public partial class frm_Repeat : Form
+    {
+        public frm_Repeat(MyClass.Device sourceDevice, MyTreeNode SelectTreeNode)
+        {
+        }
+
+        public static string GetMeessage(MyTreeNode node)
+        {
+            return string.Empty;
+        }
+    }
+}
