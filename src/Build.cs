@@ -80,7 +80,7 @@ namespace NORVIZO
                 proc.StartInfo.RedirectStandardError = true;                          
                 // Redirected streams need UseShellExecute false.
                 proc.StartInfo.UseShellExecute = false;            // 不使用系统外壳程序启动进程                          
-                proc.StartInfo.WorkingDirectory = MyClass.workingFolderPath + "\\";
+                proc.StartInfo.WorkingDirectory = MyClass.workingFolderPath;
                 proc.StartInfo.CreateNoWindow = true;              // 不创建新窗口                          
                 // Without this the Exited handler is never raised.
                 proc.EnableRaisingEvents = true;                   // 启用Exited事件   

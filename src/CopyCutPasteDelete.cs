@@ -154,7 +154,7 @@ namespace NORVIZO
                         _foundNode.NodeCode = _strTemp[2];
                 }
             }
-            MyClass.FrmMain.trvProgram.Nodes.Remove(treeNode);
+            treeNode.Remove();
             if(MyClass.FrmMain.Text.Substring( 0,1)!="*")
             {
                 MyClass.FrmMain.Text = "*" + MyClass.FrmMain.Text;
@@ -184,7 +184,7 @@ namespace NORVIZO
                     || treeNode.Name == "Function_End")
                 {
                     DeleteIndentTypeNode(treeNode.NextNode as MyTreeNode);
-                    MyClass.FrmMain.trvProgram.Nodes.Remove(treeNode);
+                    treeNode.Remove();
                 }
             }
 

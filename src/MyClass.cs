@@ -428,8 +428,8 @@ namespace NORVIZO {
     /// <returns></returns>
     public static string GetDefalutPath() {
       // Folder DRABELIO at the root of the system drive, e.g. C:\DRABELIO. It is created if
-      // missing and returned as a full path.
-      DriveInfo driveInfo = new DriveInfo(Path.GetPathRoot(Environment.SystemDirectory));
+      // missing and returned as a full path. Mono has no system directory: its root is "/".
+      DriveInfo driveInfo = new DriveInfo(Path.GetPathRoot(Environment.SystemDirectory == string.Empty ? "/" : Environment.SystemDirectory));
       DirectoryInfo directoryInfo = new DirectoryInfo(driveInfo.Name + "\\DRABELIO");
       if (!directoryInfo.Exists) {
         directoryInfo.Create();
@@ -561,7 +561,7 @@ namespace NORVIZO {
       if (node.Name == Device.Cds.ToString())
         return frm_Cds.GetMessage(node);
       if (node.Name == Device.Repeat.ToString())
-        return frm_Repeat.GetMeessage(node);
+        return frm_Repeat.GetMessage(node);
       if (node.Name == Device.Remocon.ToString())
         return frm_Remocon.GetMessage(node);
       if (node.Name == Device.Ultrasonic.ToString())

@@ -70,8 +70,9 @@ public static class Ui
                 if (form != null)
                 {
                     seen.Add(form);
-                    if (pending.Count > 0) pending.Dequeue()(form);
-                    else { unexpected = "unexpected form: " + form.Text + " " + Texts(form); form.Close(); }
+                    if (pending.Count == 0) { unexpected = "unexpected form: " + form.Text + " " + Texts(form); form.Close(); return; }
+                    try { pending.Dequeue()(form); }
+                    catch (Exception error) { unexpected = "driver failed: " + error; form.Close(); }
                 }
                 else if ((DateTime.Now - start).TotalSeconds > 10)
                 {

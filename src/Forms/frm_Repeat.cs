@@ -9,7 +9,7 @@ namespace NORVIZO.Forms
         {
         }
 
-        public static string GetMeessage(MyTreeNode node)
+        public static string GetMessage(MyTreeNode node)
         {
             return string.Empty;
         }
