@@ -178,6 +178,8 @@ namespace NORVIZO
         { 
             try
             {
+                // Exited can come before the last output lines: wait until both streams are read.
+                ((Process)sender).WaitForExit();
                 // The source file, Basis.h and any hex image are kept. Other build products and
                 // the copied support files are removed.
                 File.Delete(MyClass.workingFolderPath + "\\Makefile");

@@ -430,7 +430,7 @@ namespace NORVIZO {
       // Folder DRABELIO at the root of the system drive, e.g. C:\DRABELIO. It is created if
       // missing and returned as a full path. Mono has no system directory: its root is "/".
       DriveInfo driveInfo = new DriveInfo(Path.GetPathRoot(Environment.SystemDirectory == string.Empty ? "/" : Environment.SystemDirectory));
-      DirectoryInfo directoryInfo = new DirectoryInfo(driveInfo.Name + "\\DRABELIO");
+      DirectoryInfo directoryInfo = new DirectoryInfo(Path.Combine(driveInfo.Name, "DRABELIO"));
       if (!directoryInfo.Exists) {
         directoryInfo.Create();
       }

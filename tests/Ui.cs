@@ -77,7 +77,7 @@ public static class Ui
                 else if ((DateTime.Now - start).TotalSeconds > 10)
                 {
                     unexpected = "timed out";
-                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToList()) f.Close();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != Main).ToList()) { unexpected += ": " + f.Text + " " + Texts(f); f.Close(); }
                 }
             };
             timer.Start();
@@ -93,17 +93,28 @@ public static class Ui
         return (T)form.Controls.Find(name, true).Single();
     }
 
-    /// <summary>Clicks the button of that name, or whose text holds that text (message boxes).</summary>
+    /// <summary>Clicks the button of that name, or with that text (message boxes).</summary>
     public static void Click(Form form, string nameOrText)
     {
         Button button = All(form).OfType<Button>().First(b => b.Name == nameOrText || b.Text.Replace("&", "") == nameOrText);
-        button.PerformClick();
+        // Posted, so that a dialog the click opens runs after the timer's tick and is driven too.
+        button.BeginInvoke(new Action(button.PerformClick));
     }
 
     /// <summary>A driver that answers a message box with that button and keeps its text.</summary>
     public static Action<Form> Answer(string button, List<string> texts = null)
     {
         return form => { if (texts != null) texts.Add(Texts(form)); Click(form, button); };
+    }
+
+    /// <summary>A driver that types the path into an Open or Save file dialog and accepts it.</summary>
+    public static Action<Form> FileDialog(string path)
+    {
+        return form =>
+        {
+            All(form).OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+            Click(form, All(form).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").Text);
+        };
     }
 
     private static IEnumerable<Control> All(Control parent)
