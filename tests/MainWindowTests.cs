@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using MyControls;
 using NORVIZO;
+using NORVIZO.Forms;
 using Xunit;
 
 /// <summary>The main window's jobs: blocks through dialogs, edit menu, undo, files, build, modes, language.</summary>
@@ -228,18 +230,47 @@ public class MainWindowTests
         return node;
     }
 
+    /// <summary>
+    /// Fills a device's dialog as a user would at its simplest: uses the first free port, key,
+    /// line or target, names a variable, and accepts.
+    /// </summary>
+    private static void UseFirstAndAccept(Form f)
+    {
+        List<Control> controls = Ui.All(f).OrderBy(c => c.Name).ToList();
+        Control use = controls.Where(c => c.GetType().GetProperty("IsUse") != null || c is CheckBox).OrderBy(c => !c.Enabled).FirstOrDefault();
+        if (use is CheckBox) ((CheckBox)use).Checked = true;
+        else if (use != null) use.GetType().GetProperty("IsUse").SetValue(use, true);
+        foreach (ListBox list in controls.OfType<ListBox>().Where(l => l.Items.Count > 0)) list.SelectedIndex = 0;
+        if (f is frm_Variable)
+        {
+            Ui.Find<TextBox>(f, "txtName").Text = "x";
+            Ui.Find<Button>(f, "btnAdd").PerformClick();
+            Ui.Find<ComboBox>(f, "cboSetVariable").SelectedItem = "x";
+        }
+        Ui.Click(f, "btnOK");
+    }
+
     [Fact]
-    public void BuildRunsMakeOnTheGeneratedCode()
+    public void ProgramWithEveryDeviceBuildsIntoHex()
     {
         AddDelay(Ui.Start, 250);
+        foreach (MyClass.Device device in System.Enum.GetValues(typeof(MyClass.Device)))
+        {
+            if (device == MyClass.Device.NONE || device == MyClass.Device.Break || device == MyClass.Device.Delay) continue;
+            Ui.Add(device, Ui.Start, UseFirstAndAccept);
+            if (device == MyClass.Device.Repeat) Ui.Add(MyClass.Device.Break, Ui.Block(0));
+        }
+        string code = Ui.Code();
+        foreach (string call in new[] { "Remocon(", "IR(", "Touch(", "Cds(", "Mic(", "Digital_Read(", "Analog_Read(", "Color_Sensor(", "Set_Local_Remocon(", "DC_Motor(", "Servo_Motor(", "LED(", "Buzzer(", "Digital_Write(", "LCD(", "break;", "Delay(", "goto Label_", "x = ", "Ultrasonic(", "Line_Sensor(", "Gyro(", "Start_key();", "RGB_LED(", "Robotmotor(", "OLED(" })
+            Assert.True(code.Contains(call), call + " is missing from\n" + code);
         string folder = Path.Combine(Path.GetTempPath(), "norvizo-build");
         Directory.CreateDirectory(folder);
         File.Delete(Path.Combine(folder, "main.hex"));
         Ui.Run(() => { MyClass.saveFolderPath = folder; MyClass.saveFileName = "robot"; });
         string output = Build();
-        Assert.Contains("Build succeeded!", output);
+        Assert.EndsWith("Build succeeded!", output);
         Assert.True(File.Exists(Path.Combine(folder, "main.hex")), output);
-        Assert.Equal(Ui.Code(), File.ReadAllText(Path.Combine(folder, "main.c")));
+        Assert.Equal(code, File.ReadAllText(Path.Combine(folder, "main.c")));
     }
 
     [Fact]

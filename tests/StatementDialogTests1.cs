@@ -163,4 +163,23 @@ public class StatementDialogTests1 : IDisposable
         });
         Assert.Equal(2, index);
     }
+
+    [Fact]
+    public void DigitalWriteLocksTheOutputThatAnLedHolds()
+    {
+        Ui.Add(MyClass.Device.LED, Ui.Start, f =>
+        {
+            Ui.Find<OnOff_Device_Control>(f, "onOff_Device_Control1").IsUse = true;
+            Ui.Click(f, "btnOK");
+        });
+        bool out1 = true, out2 = false;
+        Ui.Add(MyClass.Device.Digital_Write, Ui.Block(0), f =>
+        {
+            out1 = Ui.Find<OnOff_Device_Control>(f, "onOff_Device_Control1").Enabled;
+            out2 = Ui.Find<OnOff_Device_Control>(f, "onOff_Device_Control2").Enabled;
+            Ui.Click(f, "btnCancel");
+        });
+        Assert.False(out1);
+        Assert.True(out2);
+    }
 }

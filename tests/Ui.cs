@@ -117,7 +117,7 @@ public static class Ui
         };
     }
 
-    private static IEnumerable<Control> All(Control parent)
+    public static IEnumerable<Control> All(Control parent)
     {
         foreach (Control c in parent.Controls)
         {

@@ -34,33 +34,33 @@ namespace NORVIZO.Forms
             if (treeViewModifyMode == TreeViewModifyMode.Modify) btnChangeDevice.Enabled = true;
             else btnChangeDevice.Enabled = false;
 
-            // An output is locked when its In slot is claimed by a device other than Digital_Write
+            // An output is locked when its Out slot is claimed by a device other than Digital_Write
             // or the source device. NONE counts as free, and an output claimed by the source
             // device stays usable, so settings carry over when the device is changed.
-            if (In1_OnUse != Device.Digital_Write
-                && In1_OnUse != sourceDevice
-                && !(In1_OnUse == Device.NONE)) onOff_Device_Control1.Enabled = false;
-            if (In2_OnUse != Device.Digital_Write
-                && In2_OnUse != sourceDevice
-                && !(In2_OnUse == Device.NONE)) onOff_Device_Control2.Enabled = false;
-            if (In3_OnUse != Device.Digital_Write
-                && In3_OnUse != sourceDevice
-                && !(In3_OnUse == Device.NONE)) onOff_Device_Control3.Enabled = false;
-            if (In4_OnUse != Device.Digital_Write
-                && In4_OnUse != sourceDevice
-                && !(In4_OnUse == Device.NONE)) onOff_Device_Control4.Enabled = false;
-            if (In5_OnUse != Device.Digital_Write
-                && In5_OnUse != sourceDevice
-                && !(In5_OnUse == Device.NONE)) onOff_Device_Control5.Enabled = false;
-            if (In6_OnUse != Device.Digital_Write
-                && In6_OnUse != sourceDevice
-                && !(In6_OnUse == Device.NONE)) onOff_Device_Control6.Enabled = false;
-            if (In7_OnUse != Device.Digital_Write
-                && In7_OnUse != sourceDevice
-                && !(In7_OnUse == Device.NONE)) onOff_Device_Control7.Enabled = false;
-            if (In8_OnUse != Device.Digital_Write
-                && In8_OnUse != sourceDevice
-                && !(In8_OnUse == Device.NONE)) onOff_Device_Control8.Enabled = false;
+            if (Out1_OnUse != Device.Digital_Write
+                && Out1_OnUse != sourceDevice
+                && !(Out1_OnUse == Device.NONE)) onOff_Device_Control1.Enabled = false;
+            if (Out2_OnUse != Device.Digital_Write
+                && Out2_OnUse != sourceDevice
+                && !(Out2_OnUse == Device.NONE)) onOff_Device_Control2.Enabled = false;
+            if (Out3_OnUse != Device.Digital_Write
+                && Out3_OnUse != sourceDevice
+                && !(Out3_OnUse == Device.NONE)) onOff_Device_Control3.Enabled = false;
+            if (Out4_OnUse != Device.Digital_Write
+                && Out4_OnUse != sourceDevice
+                && !(Out4_OnUse == Device.NONE)) onOff_Device_Control4.Enabled = false;
+            if (Out5_OnUse != Device.Digital_Write
+                && Out5_OnUse != sourceDevice
+                && !(Out5_OnUse == Device.NONE)) onOff_Device_Control5.Enabled = false;
+            if (Out6_OnUse != Device.Digital_Write
+                && Out6_OnUse != sourceDevice
+                && !(Out6_OnUse == Device.NONE)) onOff_Device_Control6.Enabled = false;
+            if (Out7_OnUse != Device.Digital_Write
+                && Out7_OnUse != sourceDevice
+                && !(Out7_OnUse == Device.NONE)) onOff_Device_Control7.Enabled = false;
+            if (Out8_OnUse != Device.Digital_Write
+                && Out8_OnUse != sourceDevice
+                && !(Out8_OnUse == Device.NONE)) onOff_Device_Control8.Enabled = false;
 
             // This pass runs after the checks above, so any output with a zero use count is
             // enabled again whatever those checks decided.
