@@ -334,7 +334,7 @@ namespace NORVIZO
                     return;
                 try
                 {
-                    treeNodeCopy = (List<MyTreeNode>)Clipboard.GetData("List<MyTreeNode>");
+                    treeNodeCopy = (List<MyTreeNode>)Clipboard.GetData("List<MyTreeNode>") ?? new List<MyTreeNode>();
                     MyClass.treeViewModifyMode = MyClass.TreeViewModifyMode.Add;
                     foreach (MyTreeNode node in treeNodeCopy)
                     {

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using MyControls;
 using NORVIZO;
@@ -59,6 +60,25 @@ public class ConditionDialogTests1 : IDisposable
     {
         Assert.Equal(new object[] { true, false, 700, 1 }, Reopen(MyClass.Device.Cds, 2, false, 700));
         Assert.Equal("Cds: [IN2]=[Dark,700] " + MyClass.AddSpace(16), Ui.Block(0).Text);
+    }
+
+    [Fact]
+    public void IrShowsItsThresholdBesideItsModeAndTestsIt()
+    {
+        bool sideBySide = false;
+        Ui.Add(MyClass.Device.IR, Ui.Start, f =>
+        {
+            Analog_Device_Control c = Ui.Find<Analog_Device_Control>(f, "analog_Device_Control1");
+            c.IsUse = true;
+            ComboBox mode = Ui.All(c).OfType<ComboBox>().Single();
+            NumericUpDown threshold = Ui.All(c).OfType<NumericUpDown>().Single();
+            sideBySide = mode.Visible && threshold.Visible && mode.Right <= threshold.Left;
+            threshold.Value = 300;
+            Ui.Click(f, "btnOK");
+        });
+        Assert.True(sideBySide);
+        Assert.Contains("IR(IN1,", Ui.Code());
+        Assert.Contains(",300)", Ui.Code());
     }
 
     [Fact]

@@ -49,6 +49,17 @@ public class ControlDialogTests
     }
 
     [Fact]
+    public void BreakThatAGotoTargetsKeepsItsLabelWhenDoubleClicked()
+    {
+        AddRepeat(5);
+        Ui.Add(MyClass.Device.Break, Ui.Block(0));
+        Ui.Add(MyClass.Device.Goto, Ui.Block(1), f => { Ui.Find<ListBox>(f, "lstTarget").SelectedIndex = 1; Ui.Click(f, "btnOK"); });
+        Ui.Modify(Ui.Block(0, 0));
+        Assert.Contains("Label_1:  \n\t\t\tbreak;", Ui.Code());
+        Assert.Contains("goto Label_1;", Ui.Code());
+    }
+
+    [Fact]
     public void RepeatReopensWithItsValues()
     {
         AddRepeat(5);

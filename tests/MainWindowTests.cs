@@ -159,6 +159,21 @@ public class MainWindowTests
     }
 
     [Fact]
+    public void PasteWithOnlyTextOnTheClipboardLeavesCopyWorking()
+    {
+        AddDelay(Ui.Start, 250);
+        Ui.Run(() => { Ui.Main.tabProgramArea.SelectedIndex = 0; Ui.Main.fastColoredTextBoxGraphicMode.SelectAll(); });
+        Menu(Ui.Main.copyToolStripMenuItem);
+        Ui.Run(() => Ui.Main.tabProgramArea.SelectedIndex = 1);
+        Check(Ui.Block(0), true);
+        Menu(Ui.Main.pasteToolStripMenuItem);
+        Menu(Ui.Main.copyToolStripMenuItem);
+        Menu(Ui.Main.pasteToolStripMenuItem);
+        Assert.Equal(3, Ui.Start.Nodes.Count);
+        Assert.Contains("Delay(Milliseconds,250); \n\t\tDelay(Milliseconds,250); ", Ui.Code());
+    }
+
+    [Fact]
     public void CutAndPasteOfACheckedIfBlockMovesItWithItsChildren()
     {
         AddNestedProgram();

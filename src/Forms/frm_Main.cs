@@ -72,7 +72,8 @@ namespace NORVIZO
         public void ModifyBlock(MyTreeNode node)
         {
             MyClass.Device device;
-            if (node == null || !Enum.TryParse(node.Name, out device)) return;
+            // A Break has no settings, and rebuilding it would drop the label a Goto gave it.
+            if (node == null || !Enum.TryParse(node.Name, out device) || device == MyClass.Device.Break) return;
             MyClass.treeViewModifyMode = MyClass.TreeViewModifyMode.Modify;
             MyClass.ShowForm(device, node, device);
         }

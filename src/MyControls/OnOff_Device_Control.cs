@@ -18,6 +18,8 @@ namespace MyControls
         protected readonly RadioButton secondRadioButton = new RadioButton();
         protected readonly ComboBox comboBox = new ComboBox();
         protected readonly NumericUpDown numericUpDown = new NumericUpDown();
+        // What ComboBoxVisible/NumericUpDownVisible were set to: Visible reads false until the form shows.
+        private bool comboBoxVisible = true, numericUpDownVisible = true;
 
         public OnOff_Device_Control()
         {
@@ -48,7 +50,7 @@ namespace MyControls
             int width = Math.Max(ClientSize.Width - 12, 20);
             firstRadioButton.SetBounds(6, 38, width / 2, 20);
             secondRadioButton.SetBounds(6 + width / 2, 38, width / 2, 20);
-            bool both = comboBox.Visible && numericUpDown.Visible;
+            bool both = comboBoxVisible && numericUpDownVisible;
             comboBox.SetBounds(6, 62, both ? width / 2 - 2 : width, 20);
             numericUpDown.SetBounds(both ? 6 + width / 2 : 6, 62, both ? width / 2 : width, 20);
         }
@@ -68,12 +70,12 @@ namespace MyControls
         public string SecondRadioButton_Text { get { return secondRadioButton.Text; } set { secondRadioButton.Text = value; } }
         public bool SecondRadioButton_IsChecked { get { return secondRadioButton.Checked; } set { secondRadioButton.Checked = value; } }
 
-        public bool ComboBoxVisible { get { return comboBox.Visible; } set { comboBox.Visible = value; ArrangeParts(); } }
+        public bool ComboBoxVisible { get { return comboBoxVisible; } set { comboBox.Visible = comboBoxVisible = value; ArrangeParts(); } }
         public string ComboBoxFirstItemText { get { return (string)comboBox.Items[0]; } set { comboBox.Items[0] = value; } }
         public string ComboBoxSencodItemText { get { return (string)comboBox.Items[1]; } set { comboBox.Items[1] = value; } }
         public int ComboBoxSelectIndex { get { return comboBox.SelectedIndex; } set { comboBox.SelectedIndex = value; } }
 
-        public bool NumericUpDownVisible { get { return numericUpDown.Visible; } set { numericUpDown.Visible = value; ArrangeParts(); } }
+        public bool NumericUpDownVisible { get { return numericUpDownVisible; } set { numericUpDown.Visible = numericUpDownVisible = value; ArrangeParts(); } }
         public decimal NumericUpDownFirstDefaultValue { get; set; }
         public decimal NumericUpDownSecondDefaultValue { get; set; }
         public decimal numericUpDownValue { get { return numericUpDown.Value; } set { numericUpDown.Value = value; } }
