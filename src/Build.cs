@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
+using System.Threading;
 using NORVIZO.Properties;
 
 namespace NORVIZO
@@ -17,6 +18,10 @@ namespace NORVIZO
         /// Cleared by every block deletion. Set when make exits, whatever the result.
         /// </summary>
         public bool built = false;
+        /// <summary>
+        /// Counts make's two output streams down as each one ends; make_Exited waits for both.
+        /// </summary>
+        private CountdownEvent streamsEnded;
         /// <summary>
         /// 编译C代码的方程
         /// </summary>
@@ -92,6 +97,7 @@ namespace NORVIZO
                 // start and the only trace is a debug line.
                 if (Process.GetProcessesByName("make").Length == 0)
                 {
+                    streamsEnded = new CountdownEvent(2);
                     proc.Start();                                   // 开始进程                          
                     // Async reading can only begin after Start.
                     proc.BeginErrorReadLine();
@@ -154,7 +160,8 @@ namespace NORVIZO
         void proc_ErrorDataReceived(object sender, DataReceivedEventArgs e)
         {
             // Output events arrive on a background thread, so text is marshalled to the UI thread.
-            // A null Data marks the end of a stream and is dropped.
+            // A null Data marks the end of a stream: it is counted, and no text is added.
+            if (e.Data == null) streamsEnded.Signal();
             if (MyClass.FrmMain.rtxtOutput.InvokeRequired)
             {
                 if (e.Data != null)
@@ -178,8 +185,10 @@ namespace NORVIZO
         { 
             try
             {
-                // Exited can come before the last output lines: wait until both streams are read.
+                // Exited can come before the last output lines, even before reading begins: wait
+                // until both streams have ended.
                 ((Process)sender).WaitForExit();
+                streamsEnded.Wait();
                 // The source file, Basis.h and any hex image are kept. Other build products and
                 // the copied support files are removed.
                 File.Delete(MyClass.workingFolderPath + "\\Makefile");
@@ -205,6 +214,7 @@ namespace NORVIZO
                 };
                 // Exited is raised off the UI thread, so the check runs through Invoke.
                 MyClass.FrmMain.rtxtOutput.Invoke(db, "Error","error");
+                ((Process)sender).Dispose();
             }
             catch(Exception er)
             {

@@ -30,8 +30,10 @@ namespace NORVIZO
                 if (MyClass.FrmMain.tabProgramArea.SelectedIndex == 0) return;
                 // Copy must run before delete, because delete removes the checked nodes. If the
                 // user answers No to the delete prompt, the nodes stay but the clipboard still
-                // holds the copy.
+                // holds the copy. With the output box focused, copy takes its text and the blocks
+                // stay.
                 CopyTreeNode();
+                if (MyClass.FrmMain.rtxtOutput.Focused) return;
                 DeleteNode();
                 MyClass.FrmMain.ShowMessageOnStatusStrip("Cut");
             }
@@ -95,7 +97,7 @@ namespace NORVIZO
 
         private MyTreeNode find_Goto_label_Node(MyTreeNode _fatherNode, MyTreeNode _node)
         {
-            // Only the direct children of _fatherNode are searched, not deeper levels.
+            // The children of _fatherNode and, depth first, their own children are searched.
             foreach (MyTreeNode tempNode in _fatherNode.Nodes)
             {
                 string _str = _node.NodeCode;
@@ -111,6 +113,9 @@ namespace NORVIZO
                         return tempNode;
                     }
                 }
+                MyTreeNode _childNode = find_Goto_label_Node(tempNode, _node);
+                if (_childNode != null)
+                    return _childNode;
             }
             return null;
         }

@@ -125,6 +125,8 @@ namespace NORVIZO {
         // keeps the old value.
         SelectTreeNode.Name = newNode.Name;
         SelectTreeNode.Text = newNode.Text;
+        SelectTreeNode.ImageKey = newNode.ImageKey;
+        SelectTreeNode.SelectedImageKey = newNode.SelectedImageKey;
         SelectTreeNode.FrmData = newNode.FrmData;
         SelectTreeNode.NodeMessage = newNode.NodeMessage;
         SelectTreeNode.NodeCode = newNode.NodeCode;
@@ -146,11 +148,11 @@ namespace NORVIZO {
         functionEndNode.NodeCode = "}";
 
         // A selected Function_End closes the block whose header is its previous sibling. After an
-        // else nothing may continue the chain. Before an existing else a second else is refused,
-        // but an else-if is still allowed.
+        // else or a loop nothing may continue the chain. Before an existing else a second else is
+        // refused, but an else-if is still allowed.
         if (SelectTreeNode.Name == "Function_End") {    //如果选中“Function_End”
           if (SelectTreeNode.PrevNode != null) {  //找上一个节点
-            if ((((MyTreeNode)(SelectTreeNode.PrevNode)).IndentType == IndentType.Indent_Else)) {   //如果是else类型
+            if ((((MyTreeNode)(SelectTreeNode.PrevNode)).IndentType == IndentType.Indent_Else) || (((MyTreeNode)(SelectTreeNode.PrevNode)).IndentType == IndentType.Indent_Loop)) {   //如果是else类型或loop类型
               if ((newNode.IndentType == IndentType.Indent_ElseIf) || (newNode.IndentType == IndentType.Indent_Else)) {      //如果新节点是else if或else类型
                 MessageBox.Show("Different types are not allowed!");
                 return;

@@ -6,7 +6,7 @@ using NORVIZO;
 using NORVIZO.Forms;
 using Xunit;
 
-/// <summary>The light, ultrasonic and colour sensor condition dialogs, driven on the main window.</summary>
+/// <summary>The condition dialogs with thresholds, colours or pressed inputs, driven on the main window.</summary>
 public class ConditionDialogTests1 : IDisposable
 {
     // The dialogs take ports IN1-IN3; their owners are given back after each test.
@@ -133,5 +133,19 @@ public class ConditionDialogTests1 : IDisposable
             Ui.Click(f, "btnCancel");
         });
         Assert.Equal(new object[] { true, 2, 1 }, back);
+    }
+
+    [Fact]
+    public void ConditionsAddedInChineseRecordEachUsedInputOnce()
+    {
+        Assert.Equal(new[] { "IN1" }, Ui.PortsAddedInChinese(MyClass.Device.Touch));
+        Assert.Equal(new[] { "IN1" }, Ui.PortsAddedInChinese(MyClass.Device.IR));
+    }
+
+    [Fact]
+    public void ConditionReopenedWithNoInputIsDeletedInOneUndoStep()
+    {
+        foreach (MyClass.Device device in new[] { MyClass.Device.Analog_Read, MyClass.Device.Digital_Read, MyClass.Device.IR, MyClass.Device.Mic })
+            Ui.AssertUntickingDeletesInOneUndoStep(device);
     }
 }

@@ -234,6 +234,9 @@ public class MainWindowTests
         Assert.Equal("Function_End", Ui.Block(3).Name);
         Ui.WithDialogs(() => MyClass.AddToTreeview(Else(), Ui.Block(3), true), Ui.Answer("OK"));
         Assert.Equal(6, Ui.Start.Nodes.Count);
+        Ui.Add(MyClass.Device.Repeat, Ui.Block(4), f => Ui.Click(f, "btnOK"));
+        Ui.WithDialogs(() => MyClass.AddToTreeview(Else(), Ui.Block(6), true), Ui.Answer("OK"));
+        Assert.Equal(8, Ui.Start.Nodes.Count);
     }
 
     private static MyTreeNode Else()

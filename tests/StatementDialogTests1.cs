@@ -4,7 +4,7 @@ using MyControls;
 using NORVIZO;
 using Xunit;
 
-/// <summary>Buzzer, servo motor, colour LED and remote channel blocks, through their dialogs.</summary>
+/// <summary>Buzzer, servo motor, LED, motor, output and remote channel blocks, through their dialogs.</summary>
 public class StatementDialogTests1 : IDisposable
 {
     // The dialogs record themselves as owners of the ports they use; put the owners back.
@@ -181,5 +181,18 @@ public class StatementDialogTests1 : IDisposable
         });
         Assert.False(out1);
         Assert.True(out2);
+    }
+
+    [Fact]
+    public void LedAddedInChineseRecordsEachUsedOutputOnce()
+    {
+        Assert.Equal(new[] { "OUT1" }, Ui.PortsAddedInChinese(MyClass.Device.LED));
+    }
+
+    [Fact]
+    public void StatementReopenedWithNoOutputIsDeletedInOneUndoStep()
+    {
+        foreach (MyClass.Device device in new[] { MyClass.Device.DC_Motor, MyClass.Device.Digital_Write, MyClass.Device.LED })
+            Ui.AssertUntickingDeletesInOneUndoStep(device);
     }
 }

@@ -174,4 +174,35 @@ public static class Ui
     {
         return Run(() => MyClass.GetCode());
     }
+
+    /// <summary>Ticks or unticks the dialog's first port, whatever kind of port control it has.</summary>
+    public static void UseFirst(Form form, bool use)
+    {
+        Control port = All(form).Where(c => c.GetType().GetProperty("IsUse") != null).OrderBy(c => c.Name).First();
+        port.GetType().GetProperty("IsUse").SetValue(port, use);
+    }
+
+    /// <summary>A new program with the device's block on its first port, added with the texts in Chinese.</summary>
+    public static List<string> PortsAddedInChinese(MyClass.Device device)
+    {
+        NewProgram();
+        WithDialogs(() => Main.chineseToolStripMenuItem.PerformClick());
+        try { Add(device, Start, f => { UseFirst(f, true); Click(f, "btnOK"); }); }
+        finally { WithDialogs(() => Main.englishToolStripMenuItem.PerformClick()); }
+        return Block(0).Port;
+    }
+
+    /// <summary>
+    /// A new program with the device's block on its first port, reopened with that port unticked
+    /// and accepted: the block is gone, and one Undo brings it back.
+    /// </summary>
+    public static void AssertUntickingDeletesInOneUndoStep(MyClass.Device device)
+    {
+        NewProgram();
+        Add(device, Start, f => { UseFirst(f, true); Click(f, "btnOK"); });
+        Modify(Block(0), f => { UseFirst(f, false); Click(f, "btnOK"); });
+        Assert.Equal("Program_End", Block(0).Name);
+        WithDialogs(() => Main.undoToolStripMenuItem.PerformClick());
+        Assert.Equal(device.ToString(), Block(0).Name);
+    }
 }

@@ -36,6 +36,7 @@ namespace NORVIZO.Forms
             Bitmap bitmap = new Bitmap(global::NORVIZO.Properties.Resources.Touch);
             System.IntPtr icon_handle = bitmap.GetHicon();
             System.Drawing.Icon icon = System.Drawing.Icon.FromHandle(icon_handle);
+            bitmap.Dispose();
             this.Icon = icon;
 
             // 检查端口的使用情况
@@ -92,6 +93,7 @@ namespace NORVIZO.Forms
             // This is called now so the texts match the current language before the dialog is
             // shown.
             MyClass.LanguageDelegata(MyClass.language);
+            FormClosed += (s, e) => { MyClass.LanguageDelegata -= ControlTextSetToChinese; MyClass.LanguageDelegata -= ControlTextSetToEnglish; };
 
             // This gives the combo a selection in Add mode. Without it SelectedItem would be null
             // when CreateNode reads it. In Modify mode the stored index replaces it below.
@@ -221,7 +223,6 @@ namespace NORVIZO.Forms
             {
                 if (this.onOff_Device_Control1.IsUse)
                 {
-                    my_port.Add("IN1");
                     my_messageCN_EN.Add("输入1");
                     if (this.onOff_Device_Control1.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -230,7 +231,6 @@ namespace NORVIZO.Forms
                 }
                 if (this.onOff_Device_Control2.IsUse)
                 {
-                    my_port.Add("IN2");
                     my_messageCN_EN.Add("输入2");
                     if (this.onOff_Device_Control2.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -239,7 +239,6 @@ namespace NORVIZO.Forms
                 }
                 if (this.onOff_Device_Control3.IsUse)
                 {
-                    my_port.Add("IN3");
                     my_messageCN_EN.Add("输入3");
                     if (this.onOff_Device_Control3.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -248,7 +247,6 @@ namespace NORVIZO.Forms
                 }
                 if (this.onOff_Device_Control4.IsUse)
                 {
-                    my_port.Add("IN4");
                     my_messageCN_EN.Add("输入4");
                     if (this.onOff_Device_Control4.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -257,7 +255,6 @@ namespace NORVIZO.Forms
                 }
                 if (this.onOff_Device_Control5.IsUse)
                 {
-                    my_port.Add("IN5");
                     my_messageCN_EN.Add("输入5");
                     if (this.onOff_Device_Control5.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -266,7 +263,6 @@ namespace NORVIZO.Forms
                 }
                 if (this.onOff_Device_Control6.IsUse)
                 {
-                    my_port.Add("IN6");
                     my_messageCN_EN.Add("输入6");
                     if (this.onOff_Device_Control6.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -275,7 +271,6 @@ namespace NORVIZO.Forms
                 }
                 if (this.onOff_Device_Control7.IsUse)
                 {
-                    my_port.Add("IN7");
                     my_messageCN_EN.Add("输入7");
                     if (this.onOff_Device_Control7.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -284,7 +279,6 @@ namespace NORVIZO.Forms
                 }
                 if (this.onOff_Device_Control8.IsUse)
                 {
-                    my_port.Add("IN8");
                     my_messageCN_EN.Add("输入8");
                     if (this.onOff_Device_Control8.FirstRadioButton_IsChecked)
                         my_messageCN_EN.Add("按下");
@@ -660,6 +654,7 @@ namespace NORVIZO.Forms
             //修改端口的值
             frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Touch);
             frm.ShowDialog();
+            frm.Dispose();
 
             //关闭窗体
             this.Close();

@@ -32,6 +32,7 @@ namespace NORVIZO.Forms
             // The window icon is built from the same picture shown in the dialog.
             Bitmap img = new Bitmap(Properties.Resources.Analog_Read);
             System.Drawing.Icon ico = System.Drawing.Icon.FromHandle(img.GetHicon());
+            img.Dispose();
             Icon = ico;
 
             // Swapping the device type is only offered when an existing node is being edited.
@@ -72,6 +73,7 @@ namespace NORVIZO.Forms
             MyClass.LanguageDelegata += new MyClass.SetLanguage(ControlTextSetToEnglish);
             // Calls every handler attached to the delegate, not just the two added by this form.
             MyClass.LanguageDelegata(MyClass.language);
+            FormClosed += (s, e) => { MyClass.LanguageDelegata -= ControlTextSetToChinese; MyClass.LanguageDelegata -= ControlTextSetToEnglish; };
 
             //combobax select
             cboLogicalRelationship.SelectedIndex = 0;
@@ -358,6 +360,7 @@ namespace NORVIZO.Forms
             {
                 if (MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Add) return;
                 MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
+                return;
             }
 
 
@@ -637,6 +640,7 @@ namespace NORVIZO.Forms
             // returned.
             frm_ChangeToOtherDevice frm_changeToOtherDevice = new frm_ChangeToOtherDevice(this.selectTreeNode, MyClass.Device.Analog_Read);
             frm_changeToOtherDevice.ShowDialog();
+            frm_changeToOtherDevice.Dispose();
             this.Close();
         }
 

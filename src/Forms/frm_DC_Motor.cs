@@ -20,6 +20,7 @@ namespace NORVIZO.Forms
             // The window icon is built from the same bitmap as the picture box.
             IntPtr ptr = bit.GetHicon();
             Icon MyIcon = Icon.FromHandle(ptr);
+            bit.Dispose();
             this.Icon = MyIcon;
             // Changing device only makes sense for a node that already exists, so the button is
             // enabled only in Modify mode.
@@ -27,11 +28,12 @@ namespace NORVIZO.Forms
             else btnChangeDevice.Enabled = false;
             //通报自己是语言切换对象
             MyClass.LanguageDelegata += new MyClass.SetLanguage(ControlTextSetToChinese);
-            // Both handlers stay subscribed. Each one checks the language itself, so only the
-            // matching one changes any text.
+            // Both handlers stay subscribed until the form closes. Each one checks the language
+            // itself, so only the matching one changes any text.
             MyClass.LanguageDelegata += new MyClass.SetLanguage(ControlTextSetToEnglish);
             //语言切换同步到自己的窗体上
             MyClass.LanguageDelegata(MyClass.language);
+            FormClosed += (s, e) => { MyClass.LanguageDelegata -= ControlTextSetToChinese; MyClass.LanguageDelegata -= ControlTextSetToEnglish; };
             //如果是修改状态，则将当前节点重要变量重新载入到窗体中
             if (MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify)
             {
@@ -159,9 +161,10 @@ namespace NORVIZO.Forms
             if (isUseNode == 0)
             {
                 // With no motor used, Add mode creates nothing. Modify mode deletes the node being
-                // edited and then carries on building a replacement.
+                // edited.
                 if (MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Add) return;
                 MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
+                return;
             }
             if (MyClass.language == MyClass.Language.CHINESE)
             {
@@ -305,7 +308,7 @@ namespace NORVIZO.Forms
         {
             // The form closes once the change-device dialog returns, whatever that dialog's result
             // is.
-            new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.DC_Motor).ShowDialog();
+            using (frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.DC_Motor)) frm.ShowDialog();
             Close();
         }
     }

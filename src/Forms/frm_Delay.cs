@@ -41,6 +41,7 @@ namespace NORVIZO.Forms
             this.pictureBox1.BackgroundImageLayout = ImageLayout.Stretch;
             Bitmap bit = new Bitmap(global::NORVIZO.Properties.Resources.Delay);
             Icon iconReturn = System.Drawing.Icon.FromHandle(bit.GetHicon());
+            bit.Dispose();
             this.Icon = iconReturn;
 
             #region btnChangeDevice. Only allow parameter change in Modify Mode
@@ -60,6 +61,7 @@ namespace NORVIZO.Forms
             MyClass.LanguageDelegata += new MyClass.SetLanguage(ControlTextSetToChinese);
             MyClass.LanguageDelegata += new MyClass.SetLanguage(ControlTextSetToEnglish);
             MyClass.LanguageDelegata(MyClass.language);
+            FormClosed += (s, e) => { MyClass.LanguageDelegata -= ControlTextSetToChinese; MyClass.LanguageDelegata -= ControlTextSetToEnglish; };
             #endregion
 
 
@@ -309,6 +311,7 @@ namespace NORVIZO.Forms
             //Close current Form and Invoke new Form
             frm_ChangeToOtherDevice changeForm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Goto);
             changeForm.ShowDialog();
+            changeForm.Dispose();
             // This form closes after the change dialog returns, whatever that dialog's result.
             this.Close();
         }

@@ -26,6 +26,7 @@ namespace NORVIZO.Forms
             pictureBox1.BackgroundImageLayout = ImageLayout.Stretch;
             Bitmap bitmap = new Bitmap(NORVIZO.Properties.Resources.Digital_Read);
             Icon icon = Icon.FromHandle(bitmap.GetHicon());
+            bitmap.Dispose();
             Icon = icon;
 
             // Changing the device applies only to an existing node, so the button is enabled in
@@ -90,6 +91,7 @@ namespace NORVIZO.Forms
 
             //触发事件
             MyClass.LanguageDelegata(MyClass.language);
+            FormClosed += (s, e) => { MyClass.LanguageDelegata -= ControlTextSetToChinese; MyClass.LanguageDelegata -= ControlTextSetToEnglish; };
             #endregion
 
             // Sets AND as the default so that SelectedItem in CreateNode is not null when the user
@@ -348,6 +350,7 @@ namespace NORVIZO.Forms
                     return;
                 else
                     MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
+                return;
             }
 
             #endregion
@@ -628,7 +631,7 @@ namespace NORVIZO.Forms
         private void btnChangeDevice_Click(object sender, EventArgs e)
         {
             //先打开选择界面
-            new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Digital_Read).ShowDialog();
+            using (frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Digital_Read)) frm.ShowDialog();
 
             //关闭当前界面
             this.Close();

@@ -27,6 +27,7 @@ namespace NORVIZO.Forms
 
             Bitmap imageSize = new Bitmap(Resources.Digital_Write);
             Icon icon = Icon.FromHandle(imageSize.GetHicon());
+            imageSize.Dispose();
             Icon = icon;
 
             // Change device is offered only when editing an existing entry, since a new entry has
@@ -83,6 +84,7 @@ namespace NORVIZO.Forms
             LanguageDelegata += new SetLanguage(ControlTextSetToChinese);
             LanguageDelegata += new SetLanguage(ControlTextSetToEnglish);
             LanguageDelegata(language);
+            FormClosed += (s, e) => { LanguageDelegata -= ControlTextSetToChinese; LanguageDelegata -= ControlTextSetToEnglish; };
 
             // Saved settings are restored after the enable checks, so a disabled output still
             // shows the values it had when the entry was saved.
@@ -291,6 +293,7 @@ namespace NORVIZO.Forms
             {
                 if (treeViewModifyMode == TreeViewModifyMode.Add) return;
                 else FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
+                return;
             }
 
             if (language == Language.CHINESE)
@@ -534,7 +537,7 @@ namespace NORVIZO.Forms
         /// </summary>
         private void btnChangeDevice_Click(object sender, EventArgs e)
         {
-            new frm_ChangeToOtherDevice(selectTreeNode, Device.Digital_Write).ShowDialog();
+            using (frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(selectTreeNode, Device.Digital_Write)) frm.ShowDialog();
             this.Close();
         }
     }

@@ -13,6 +13,7 @@ namespace NORVIZO.Forms
             this.pictureBox1.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
             global::System.Drawing.Bitmap bitmap = new global::System.Drawing.Bitmap(global::NORVIZO.Properties.Resources.IR);
             global::System.Drawing.Icon icon = global::System.Drawing.Icon.FromHandle(bitmap.GetHicon());
+            bitmap.Dispose();
             this.Icon = icon;
             bool flag = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify;
             if (flag)
@@ -94,6 +95,7 @@ namespace NORVIZO.Forms
             MyClass.LanguageDelegata = (MyClass.SetLanguage)Delegate.Combine(MyClass.LanguageDelegata, new MyClass.SetLanguage(this.ControlTextSetToChinese));
             MyClass.LanguageDelegata = (MyClass.SetLanguage)Delegate.Combine(MyClass.LanguageDelegata, new MyClass.SetLanguage(this.ControlTextSetToEnglish));
             MyClass.LanguageDelegata(MyClass.language);
+            this.FormClosed += (s, e) => { MyClass.LanguageDelegata -= this.ControlTextSetToChinese; MyClass.LanguageDelegata -= this.ControlTextSetToEnglish; };
             this.cboLogicalRelationship.SelectedIndex = 0;
             bool flag15 = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify;
             if (flag15)
@@ -172,7 +174,6 @@ namespace NORVIZO.Forms
                 bool isUse = this.analog_Device_Control1.IsUse;
                 if (isUse)
                 {
-                    list.Add("IN1");
                     list3.Add("输入1");
                     bool firstRadioButton_IsChecked = this.analog_Device_Control1.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked)
@@ -188,7 +189,6 @@ namespace NORVIZO.Forms
                 bool isUse2 = this.analog_Device_Control2.IsUse;
                 if (isUse2)
                 {
-                    list.Add("IN2");
                     list3.Add("输入2");
                     bool firstRadioButton_IsChecked2 = this.analog_Device_Control2.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked2)
@@ -204,7 +204,6 @@ namespace NORVIZO.Forms
                 bool isUse3 = this.analog_Device_Control3.IsUse;
                 if (isUse3)
                 {
-                    list.Add("IN3");
                     list3.Add("输入3");
                     bool firstRadioButton_IsChecked3 = this.analog_Device_Control3.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked3)
@@ -220,7 +219,6 @@ namespace NORVIZO.Forms
                 bool isUse4 = this.analog_Device_Control4.IsUse;
                 if (isUse4)
                 {
-                    list.Add("IN4");
                     list3.Add("输入4");
                     bool firstRadioButton_IsChecked4 = this.analog_Device_Control4.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked4)
@@ -236,7 +234,6 @@ namespace NORVIZO.Forms
                 bool isUse5 = this.analog_Device_Control5.IsUse;
                 if (isUse5)
                 {
-                    list.Add("IN5");
                     list3.Add("输入5");
                     bool firstRadioButton_IsChecked5 = this.analog_Device_Control5.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked5)
@@ -252,7 +249,6 @@ namespace NORVIZO.Forms
                 bool isUse6 = this.analog_Device_Control6.IsUse;
                 if (isUse6)
                 {
-                    list.Add("IN6");
                     list3.Add("输入6");
                     bool firstRadioButton_IsChecked6 = this.analog_Device_Control6.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked6)
@@ -268,7 +264,6 @@ namespace NORVIZO.Forms
                 bool isUse7 = this.analog_Device_Control7.IsUse;
                 if (isUse7)
                 {
-                    list.Add("IN7");
                     list3.Add("输入7");
                     bool firstRadioButton_IsChecked7 = this.analog_Device_Control7.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked7)
@@ -284,7 +279,6 @@ namespace NORVIZO.Forms
                 bool isUse8 = this.analog_Device_Control8.IsUse;
                 if (isUse8)
                 {
-                    list.Add("IN8");
                     list3.Add("输入8");
                     bool firstRadioButton_IsChecked8 = this.analog_Device_Control8.FirstRadioButton_IsChecked;
                     if (firstRadioButton_IsChecked8)
@@ -436,6 +430,7 @@ namespace NORVIZO.Forms
                     return;
                 }
                 MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
+                return;
             }
             bool flag6 = MyClass.language == MyClass.Language.CHINESE;
             if (flag6)
@@ -732,7 +727,7 @@ namespace NORVIZO.Forms
 
         private void btnChangeDevice_Click(object sender, EventArgs e)
         {
-            new frm_ChangeToOtherDevice(this.selectTreeNode, MyClass.Device.IR).ShowDialog();
+            using (frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(this.selectTreeNode, MyClass.Device.IR)) frm.ShowDialog();
             base.Close();
         }
 

@@ -44,6 +44,7 @@ namespace NORVIZO.Forms
 			this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
 			System.Drawing.Bitmap btIcon = new Bitmap(global::NORVIZO.Properties.Resources.LED);
 			System.Drawing.Icon WorkareaIcon = System.Drawing.Icon.FromHandle(btIcon.GetHicon());
+			btIcon.Dispose();
 			this.Icon = WorkareaIcon;
 
 			// Only Modify mode has a saved node in selectTreeNode that can be swapped to another
@@ -111,6 +112,7 @@ namespace NORVIZO.Forms
 			MyClass.LanguageDelegata += new MyClass.SetLanguage(ControlTextSetToChinese);
 			MyClass.LanguageDelegata += new MyClass.SetLanguage(ControlTextSetToEnglish);
 			MyClass.LanguageDelegata(MyClass.language);
+			FormClosed += (s, e) => { MyClass.LanguageDelegata -= ControlTextSetToChinese; MyClass.LanguageDelegata -= ControlTextSetToEnglish; };
 
 			// Keys are the control Name plus the property name, so they must match the keys
 			// written in CreateNode. The casts need the stored values to be bool, int and decimal
@@ -199,7 +201,6 @@ namespace NORVIZO.Forms
 			{
 				if(onOff_Device_Control1.IsUse == true)
 				{
-					NodePort.Add("OUT1");
 					NodeMessageCHT.Add("输出1");
 					if(onOff_Device_Control1.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -208,7 +209,6 @@ namespace NORVIZO.Forms
 				}
 				if(onOff_Device_Control2.IsUse == true)
 				{
-					NodePort.Add("OUT2");
 					NodeMessageCHT.Add("输出2");
 					if(onOff_Device_Control2.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -217,7 +217,6 @@ namespace NORVIZO.Forms
 				}
 				if(onOff_Device_Control3.IsUse == true)
 				{
-					NodePort.Add("OUT3");
 					NodeMessageCHT.Add("输出3");
 					if(onOff_Device_Control3.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -226,7 +225,6 @@ namespace NORVIZO.Forms
 				}
 				if(onOff_Device_Control4.IsUse == true)
 				{
-					NodePort.Add("OUT4");
 					NodeMessageCHT.Add("输出4");
 					if(onOff_Device_Control4.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -235,7 +233,6 @@ namespace NORVIZO.Forms
 				}
 				if(onOff_Device_Control5.IsUse == true)
 				{
-					NodePort.Add("OUT5");
 					NodeMessageCHT.Add("输出5");
 					if(onOff_Device_Control5.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -244,7 +241,6 @@ namespace NORVIZO.Forms
 				}
 				if(onOff_Device_Control6.IsUse == true)
 				{
-					NodePort.Add("OUT6");
 					NodeMessageCHT.Add("输出6");
 					if(onOff_Device_Control6.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -253,7 +249,6 @@ namespace NORVIZO.Forms
 				}
 				if(onOff_Device_Control7.IsUse == true)
 				{
-					NodePort.Add("OUT7");
 					NodeMessageCHT.Add("输出7");
 					if(onOff_Device_Control7.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -262,7 +257,6 @@ namespace NORVIZO.Forms
 				}
 				if(onOff_Device_Control8.IsUse == true)
 				{
-					NodePort.Add("OUT8");
 					NodeMessageCHT.Add("输出8");
 					if(onOff_Device_Control8.FirstRadioButton_IsChecked)
 						NodeMessageCHT.Add("开");
@@ -354,6 +348,7 @@ namespace NORVIZO.Forms
 				if(MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Add)
 					return;     // 狀態是新增模式, 就不用刪除(因為這個狀態這個節是新增)
 				MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
+				return;
 			}
 			
 			if(MyClass.language == MyClass.Language.CHINESE)
@@ -576,7 +571,7 @@ namespace NORVIZO.Forms
 		private void btnChangeDevice_Click(object sender, EventArgs e)
 		{
 			// The form closes after the change dialog returns, whatever the user did there.
-			new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.LED).ShowDialog();
+			using (frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.LED)) frm.ShowDialog();
 			this.Close();
 		}
 

@@ -28,6 +28,7 @@ namespace NORVIZO.Forms
             // handle and does not take ownership of it.
             IntPtr ptr = bitmap.GetHicon();
             Icon icon = Icon.FromHandle(ptr);
+            bitmap.Dispose();
             this.Icon = icon;
 
             // Switching to another device only makes sense for a node that already exists, so the
@@ -67,6 +68,7 @@ namespace NORVIZO.Forms
             MyClass.LanguageDelegata += ControlTextSetToChinese;
             MyClass.LanguageDelegata += ControlTextSetToEnglish;
             MyClass.LanguageDelegata(MyClass.language);
+            FormClosed += (s, e) => { MyClass.LanguageDelegata -= ControlTextSetToChinese; MyClass.LanguageDelegata -= ControlTextSetToEnglish; };
 
             // The default is the first item, "AND &&". In Modify mode, the value stored on the
             // node overwrites it at the end of the constructor.
@@ -169,8 +171,6 @@ namespace NORVIZO.Forms
             {
                 if (onOff_Device_Control1.IsUse)
                 {
-                    port.Add("IN1");
-
                     NodeMsgChinese.Add("输入1");
 
                     if (onOff_Device_Control1.FirstRadioButton_IsChecked == true)
@@ -181,7 +181,6 @@ namespace NORVIZO.Forms
 
                 if (onOff_Device_Control2.IsUse)
                 {
-                    port.Add("IN2");
                     NodeMsgChinese.Add("输入2");
 
                     if (onOff_Device_Control2.FirstRadioButton_IsChecked == true)
@@ -191,7 +190,6 @@ namespace NORVIZO.Forms
                 }
                 if (onOff_Device_Control3.IsUse)
                 {
-                    port.Add("IN3");
                     NodeMsgChinese.Add("输入3");
 
                     if (onOff_Device_Control3.FirstRadioButton_IsChecked == true)
@@ -201,7 +199,6 @@ namespace NORVIZO.Forms
                 }
                 if (onOff_Device_Control4.IsUse)
                 {
-                    port.Add("IN4");
                     NodeMsgChinese.Add("输入4");
 
                     if (onOff_Device_Control4.FirstRadioButton_IsChecked == true)
@@ -211,7 +208,6 @@ namespace NORVIZO.Forms
                 }
                 if (onOff_Device_Control5.IsUse)
                 {
-                    port.Add("IN5");
                     NodeMsgChinese.Add("输入5");
 
                     if (onOff_Device_Control5.FirstRadioButton_IsChecked == true)
@@ -221,7 +217,6 @@ namespace NORVIZO.Forms
                 }
                 if (onOff_Device_Control6.IsUse)
                 {
-                    port.Add("IN6");
                     NodeMsgChinese.Add("输入6");
 
                     if (onOff_Device_Control6.FirstRadioButton_IsChecked == true)
@@ -231,7 +226,6 @@ namespace NORVIZO.Forms
                 }
                 if (onOff_Device_Control7.IsUse)
                 {
-                    port.Add("IN7");
                     NodeMsgChinese.Add("输入7");
 
                     if (onOff_Device_Control7.FirstRadioButton_IsChecked == true)
@@ -241,7 +235,6 @@ namespace NORVIZO.Forms
                 }
                 if (onOff_Device_Control8.IsUse)
                 {
-                    port.Add("IN8");
                     NodeMsgChinese.Add("输入8");
 
                     if (onOff_Device_Control8.FirstRadioButton_IsChecked == true)
@@ -355,6 +348,7 @@ namespace NORVIZO.Forms
                 {
                     MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
                 }
+                return;
             }
 
             if (MyClass.language == MyClass.Language.CHINESE)
@@ -611,7 +605,7 @@ namespace NORVIZO.Forms
         {
             // The replacement dialog runs modally on the same tree node. This dialog then closes
             // without calling CreateNode, so nothing from its own controls is saved.
-            new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Mic).ShowDialog();
+            using (frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Mic)) frm.ShowDialog();
             this.Close();
         }
 
