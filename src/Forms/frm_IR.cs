@@ -3,20 +3,19 @@ using System.Collections.Generic;
 
 namespace NORVIZO.Forms
 {
-    public class frm_IR : global::System.Windows.Forms.Form
+    public class frm_IR : System.Windows.Forms.Form
     {
         public frm_IR(MyClass.Device sourceDevice, MyTreeNode SelectTreeNode)
         {
             this.InitializeComponent();
             this.selectTreeNode = SelectTreeNode;
             this.pictureBox1.BackgroundImage = global::NORVIZO.Properties.Resources.IR;
-            this.pictureBox1.BackgroundImageLayout = global::System.Windows.Forms.ImageLayout.Stretch;
-            global::System.Drawing.Bitmap bitmap = new global::System.Drawing.Bitmap(global::NORVIZO.Properties.Resources.IR);
-            global::System.Drawing.Icon icon = global::System.Drawing.Icon.FromHandle(bitmap.GetHicon());
+            this.pictureBox1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(global::NORVIZO.Properties.Resources.IR);
+            System.Drawing.Icon icon = System.Drawing.Icon.FromHandle(bitmap.GetHicon());
             bitmap.Dispose();
             this.Icon = icon;
-            bool flag = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify;
-            if (flag)
+            if (MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify)
             {
                 this.btnChangeDevice.Enabled = true;
             }
@@ -24,81 +23,67 @@ namespace NORVIZO.Forms
             {
                 this.btnChangeDevice.Enabled = false;
             }
-            bool flag2 = MyClass.In1_OnUse != MyClass.Device.IR && MyClass.In1_OnUse != sourceDevice && MyClass.In1_OnUse != MyClass.Device.NONE;
-            if (flag2)
+            if (MyClass.In1_OnUse != MyClass.Device.IR && MyClass.In1_OnUse != sourceDevice && MyClass.In1_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control1.Enabled = false;
             }
-            bool flag3 = MyClass.In2_OnUse != MyClass.Device.IR && MyClass.In2_OnUse != sourceDevice && MyClass.In2_OnUse != MyClass.Device.NONE;
-            if (flag3)
+            if (MyClass.In2_OnUse != MyClass.Device.IR && MyClass.In2_OnUse != sourceDevice && MyClass.In2_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control2.Enabled = false;
             }
-            bool flag4 = MyClass.In3_OnUse != MyClass.Device.IR && MyClass.In3_OnUse != sourceDevice && MyClass.In3_OnUse != MyClass.Device.NONE;
-            if (flag4)
+            if (MyClass.In3_OnUse != MyClass.Device.IR && MyClass.In3_OnUse != sourceDevice && MyClass.In3_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control3.Enabled = false;
             }
-            bool flag5 = MyClass.In4_OnUse != MyClass.Device.IR && MyClass.In4_OnUse != sourceDevice && MyClass.In4_OnUse != MyClass.Device.NONE;
-            if (flag5)
+            if (MyClass.In4_OnUse != MyClass.Device.IR && MyClass.In4_OnUse != sourceDevice && MyClass.In4_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control4.Enabled = false;
             }
-            bool flag6 = MyClass.In5_OnUse != MyClass.Device.IR && MyClass.In5_OnUse != sourceDevice && MyClass.In5_OnUse != MyClass.Device.NONE;
-            if (flag6)
+            if (MyClass.In5_OnUse != MyClass.Device.IR && MyClass.In5_OnUse != sourceDevice && MyClass.In5_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control5.Enabled = false;
             }
-            bool flag7 = MyClass.In6_OnUse != MyClass.Device.IR && MyClass.In6_OnUse != sourceDevice && MyClass.In6_OnUse != MyClass.Device.NONE;
-            if (flag7)
+            if (MyClass.In6_OnUse != MyClass.Device.IR && MyClass.In6_OnUse != sourceDevice && MyClass.In6_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control6.Enabled = false;
             }
-            bool flag8 = MyClass.In7_OnUse != MyClass.Device.IR && MyClass.In7_OnUse != sourceDevice && MyClass.In7_OnUse != MyClass.Device.NONE;
-            if (flag8)
+            if (MyClass.In7_OnUse != MyClass.Device.IR && MyClass.In7_OnUse != sourceDevice && MyClass.In7_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control7.Enabled = false;
             }
-            bool flag9 = MyClass.In8_OnUse != MyClass.Device.IR && MyClass.In8_OnUse != sourceDevice && MyClass.In8_OnUse != MyClass.Device.NONE;
-            if (flag9)
+            if (MyClass.In8_OnUse != MyClass.Device.IR && MyClass.In8_OnUse != sourceDevice && MyClass.In8_OnUse != MyClass.Device.NONE)
             {
                 this.analog_Device_Control8.Enabled = false;
             }
-            bool flag10 = MyClass.In1_OnUseCount == 0;
-            if (flag10)
+            if (MyClass.In1_OnUseCount == 0)
             {
                 this.analog_Device_Control1.Enabled = true;
             }
-            bool flag11 = MyClass.In2_OnUseCount == 0;
-            if (flag11)
+            if (MyClass.In2_OnUseCount == 0)
             {
                 this.analog_Device_Control2.Enabled = true;
             }
-            bool flag12 = MyClass.In3_OnUseCount == 0;
-            if (flag12)
+            if (MyClass.In3_OnUseCount == 0)
             {
                 this.analog_Device_Control3.Enabled = true;
             }
-            bool flag13 = MyClass.In4_OnUseCount == 0;
-            if (flag13)
+            if (MyClass.In4_OnUseCount == 0)
             {
                 this.analog_Device_Control4.Enabled = true;
             }
-            bool flag14 = MyClass.In5_OnUseCount == 0;
-            if (flag14)
+            if (MyClass.In5_OnUseCount == 0)
             {
                 this.analog_Device_Control5.Enabled = true;
             }
             this.analog_Device_Control6.Enabled = false;
             this.analog_Device_Control7.Enabled = false;
             this.analog_Device_Control8.Enabled = false;
-            MyClass.LanguageDelegata = (MyClass.SetLanguage)Delegate.Combine(MyClass.LanguageDelegata, new MyClass.SetLanguage(this.ControlTextSetToChinese));
-            MyClass.LanguageDelegata = (MyClass.SetLanguage)Delegate.Combine(MyClass.LanguageDelegata, new MyClass.SetLanguage(this.ControlTextSetToEnglish));
+            MyClass.LanguageDelegata += new MyClass.SetLanguage(this.ControlTextSetToChinese);
+            MyClass.LanguageDelegata += new MyClass.SetLanguage(this.ControlTextSetToEnglish);
             MyClass.LanguageDelegata(MyClass.language);
             this.FormClosed += (s, e) => { MyClass.LanguageDelegata -= this.ControlTextSetToChinese; MyClass.LanguageDelegata -= this.ControlTextSetToEnglish; };
             this.cboLogicalRelationship.SelectedIndex = 0;
-            bool flag15 = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify;
-            if (flag15)
+            if (MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Modify)
             {
                 this.analog_Device_Control1.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control1.Name + "IsUse"));
                 this.analog_Device_Control2.IsUse = ((bool)SelectTreeNode.FrmDataGetValue(this.analog_Device_Control2.Name + "IsUse"));
@@ -147,375 +132,300 @@ namespace NORVIZO.Forms
         public void CreateNode(MyClass.Device device, MyTreeNode selectTreeNode)
         {
             MyTreeNode myTreeNode = new MyTreeNode();
-            List<string> list = new List<string>();
-            List<string> list2 = new List<string>();
-            List<string> list3 = new List<string>();
+            List<string> portAdd = new List<string>();
+            List<string> messageTemp = new List<string>();
+            List<string> messageChinese = new List<string>();
             int i = 0;
             myTreeNode.Name = device.ToString();
             myTreeNode.ImageKey = myTreeNode.Name;
             myTreeNode.SelectedImageKey = myTreeNode.Name;
-            bool flag = MyClass.language == MyClass.Language.CHINESE;
-            if (flag)
+            if (MyClass.language == MyClass.Language.CHINESE)
             {
                 myTreeNode.Text = "红外传感器: ";
             }
-            bool flag2 = MyClass.language == MyClass.Language.ENGLISH;
-            if (flag2)
+            if (MyClass.language == MyClass.Language.ENGLISH)
             {
                 myTreeNode.Text = myTreeNode.Name + ": ";
             }
-            string text = string.Empty;
-            text = this.cboLogicalRelationship.SelectedItem.ToString();
-            list2.Add(text.Substring(text.Length - 2, 2));
-            list3.Add(text.Substring(text.Length - 2, 2));
-            bool flag3 = MyClass.language == MyClass.Language.CHINESE;
-            if (flag3)
+            string text = this.cboLogicalRelationship.SelectedItem.ToString();
+            messageTemp.Add(text.Substring(text.Length - 2, 2));
+            messageChinese.Add(text.Substring(text.Length - 2, 2));
+            if (MyClass.language == MyClass.Language.CHINESE)
             {
-                bool isUse = this.analog_Device_Control1.IsUse;
-                if (isUse)
+                if (this.analog_Device_Control1.IsUse)
                 {
-                    list3.Add("输入1");
-                    bool firstRadioButton_IsChecked = this.analog_Device_Control1.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked)
+                    messageChinese.Add("输入1");
+                    if (this.analog_Device_Control1.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control1.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control1.numericUpDownValue.ToString());
                 }
-                bool isUse2 = this.analog_Device_Control2.IsUse;
-                if (isUse2)
+                if (this.analog_Device_Control2.IsUse)
                 {
-                    list3.Add("输入2");
-                    bool firstRadioButton_IsChecked2 = this.analog_Device_Control2.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked2)
+                    messageChinese.Add("输入2");
+                    if (this.analog_Device_Control2.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control2.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control2.numericUpDownValue.ToString());
                 }
-                bool isUse3 = this.analog_Device_Control3.IsUse;
-                if (isUse3)
+                if (this.analog_Device_Control3.IsUse)
                 {
-                    list3.Add("输入3");
-                    bool firstRadioButton_IsChecked3 = this.analog_Device_Control3.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked3)
+                    messageChinese.Add("输入3");
+                    if (this.analog_Device_Control3.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control3.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control3.numericUpDownValue.ToString());
                 }
-                bool isUse4 = this.analog_Device_Control4.IsUse;
-                if (isUse4)
+                if (this.analog_Device_Control4.IsUse)
                 {
-                    list3.Add("输入4");
-                    bool firstRadioButton_IsChecked4 = this.analog_Device_Control4.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked4)
+                    messageChinese.Add("输入4");
+                    if (this.analog_Device_Control4.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control4.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control4.numericUpDownValue.ToString());
                 }
-                bool isUse5 = this.analog_Device_Control5.IsUse;
-                if (isUse5)
+                if (this.analog_Device_Control5.IsUse)
                 {
-                    list3.Add("输入5");
-                    bool firstRadioButton_IsChecked5 = this.analog_Device_Control5.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked5)
+                    messageChinese.Add("输入5");
+                    if (this.analog_Device_Control5.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control5.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control5.numericUpDownValue.ToString());
                 }
-                bool isUse6 = this.analog_Device_Control6.IsUse;
-                if (isUse6)
+                if (this.analog_Device_Control6.IsUse)
                 {
-                    list3.Add("输入6");
-                    bool firstRadioButton_IsChecked6 = this.analog_Device_Control6.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked6)
+                    messageChinese.Add("输入6");
+                    if (this.analog_Device_Control6.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control6.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control6.numericUpDownValue.ToString());
                 }
-                bool isUse7 = this.analog_Device_Control7.IsUse;
-                if (isUse7)
+                if (this.analog_Device_Control7.IsUse)
                 {
-                    list3.Add("输入7");
-                    bool firstRadioButton_IsChecked7 = this.analog_Device_Control7.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked7)
+                    messageChinese.Add("输入7");
+                    if (this.analog_Device_Control7.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control7.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control7.numericUpDownValue.ToString());
                 }
-                bool isUse8 = this.analog_Device_Control8.IsUse;
-                if (isUse8)
+                if (this.analog_Device_Control8.IsUse)
                 {
-                    list3.Add("输入8");
-                    bool firstRadioButton_IsChecked8 = this.analog_Device_Control8.FirstRadioButton_IsChecked;
-                    if (firstRadioButton_IsChecked8)
+                    messageChinese.Add("输入8");
+                    if (this.analog_Device_Control8.FirstRadioButton_IsChecked)
                     {
-                        list3.Add("有感应");
+                        messageChinese.Add("有感应");
                     }
                     else
                     {
-                        list3.Add("无感应");
+                        messageChinese.Add("无感应");
                     }
-                    list3.Add(this.analog_Device_Control8.numericUpDownValue.ToString());
+                    messageChinese.Add(this.analog_Device_Control8.numericUpDownValue.ToString());
                 }
             }
-            bool isUse9 = this.analog_Device_Control1.IsUse;
-            if (isUse9)
+            if (this.analog_Device_Control1.IsUse)
             {
-                list.Add("IN1");
-                list2.Add("IN1");
-                bool firstRadioButton_IsChecked9 = this.analog_Device_Control1.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked9)
+                portAdd.Add("IN1");
+                messageTemp.Add("IN1");
+                if (this.analog_Device_Control1.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control1.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control1.numericUpDownValue.ToString());
             }
-            bool isUse10 = this.analog_Device_Control2.IsUse;
-            if (isUse10)
+            if (this.analog_Device_Control2.IsUse)
             {
-                list.Add("IN2");
-                list2.Add("IN2");
-                bool firstRadioButton_IsChecked10 = this.analog_Device_Control2.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked10)
+                portAdd.Add("IN2");
+                messageTemp.Add("IN2");
+                if (this.analog_Device_Control2.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control2.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control2.numericUpDownValue.ToString());
             }
-            bool isUse11 = this.analog_Device_Control3.IsUse;
-            if (isUse11)
+            if (this.analog_Device_Control3.IsUse)
             {
-                list.Add("IN3");
-                list2.Add("IN3");
-                bool firstRadioButton_IsChecked11 = this.analog_Device_Control3.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked11)
+                portAdd.Add("IN3");
+                messageTemp.Add("IN3");
+                if (this.analog_Device_Control3.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control3.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control3.numericUpDownValue.ToString());
             }
-            bool isUse12 = this.analog_Device_Control4.IsUse;
-            if (isUse12)
+            if (this.analog_Device_Control4.IsUse)
             {
-                list.Add("IN4");
-                list2.Add("IN4");
-                bool firstRadioButton_IsChecked12 = this.analog_Device_Control4.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked12)
+                portAdd.Add("IN4");
+                messageTemp.Add("IN4");
+                if (this.analog_Device_Control4.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control4.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control4.numericUpDownValue.ToString());
             }
-            bool isUse13 = this.analog_Device_Control5.IsUse;
-            if (isUse13)
+            if (this.analog_Device_Control5.IsUse)
             {
-                list.Add("IN5");
-                list2.Add("IN5");
-                bool firstRadioButton_IsChecked13 = this.analog_Device_Control5.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked13)
+                portAdd.Add("IN5");
+                messageTemp.Add("IN5");
+                if (this.analog_Device_Control5.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control5.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control5.numericUpDownValue.ToString());
             }
-            bool isUse14 = this.analog_Device_Control6.IsUse;
-            if (isUse14)
+            if (this.analog_Device_Control6.IsUse)
             {
-                list.Add("IN6");
-                list2.Add("IN6");
-                bool firstRadioButton_IsChecked14 = this.analog_Device_Control6.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked14)
+                portAdd.Add("IN6");
+                messageTemp.Add("IN6");
+                if (this.analog_Device_Control6.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control6.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control6.numericUpDownValue.ToString());
             }
-            bool isUse15 = this.analog_Device_Control7.IsUse;
-            if (isUse15)
+            if (this.analog_Device_Control7.IsUse)
             {
-                list.Add("IN7");
-                list2.Add("IN7");
-                bool firstRadioButton_IsChecked15 = this.analog_Device_Control7.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked15)
+                portAdd.Add("IN7");
+                messageTemp.Add("IN7");
+                if (this.analog_Device_Control7.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control7.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control7.numericUpDownValue.ToString());
             }
-            bool isUse16 = this.analog_Device_Control8.IsUse;
-            if (isUse16)
+            if (this.analog_Device_Control8.IsUse)
             {
-                list.Add("IN8");
-                list2.Add("IN8");
-                bool firstRadioButton_IsChecked16 = this.analog_Device_Control8.FirstRadioButton_IsChecked;
-                if (firstRadioButton_IsChecked16)
+                portAdd.Add("IN8");
+                messageTemp.Add("IN8");
+                if (this.analog_Device_Control8.FirstRadioButton_IsChecked)
                 {
-                    list2.Add("Sensed");
+                    messageTemp.Add("Sensed");
                 }
                 else
                 {
-                    list2.Add("None");
+                    messageTemp.Add("None");
                 }
-                list2.Add(this.analog_Device_Control8.numericUpDownValue.ToString());
+                messageTemp.Add(this.analog_Device_Control8.numericUpDownValue.ToString());
             }
-            bool flag4 = list.Count == 0;
-            MyTreeNode myTreeNode2;
-            if (flag4)
+            if (portAdd.Count == 0)
             {
-                bool flag5 = MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Add;
-                if (flag5)
+                if (MyClass.treeViewModifyMode == MyClass.TreeViewModifyMode.Add)
                 {
                     return;
                 }
                 MyClass.FrmMain.copyCutPasteDelete.DeleteOneNode(selectTreeNode, true);
                 return;
             }
-            bool flag6 = MyClass.language == MyClass.Language.CHINESE;
-            if (flag6)
+            if (MyClass.language == MyClass.Language.CHINESE)
             {
                 i = 1;
-                while (i < list3.Count)
+                while (i < messageChinese.Count)
                 {
-                    myTreeNode2 = myTreeNode;
-                    myTreeNode2.Text = string.Concat(new string[]
-                    {
-                        myTreeNode2.Text,
-                        "[",
-                        list3[i],
-                        "]=[",
-                        list3[i + 1],
-                        "][",
-                        list3[i + 2],
-                        "] ",
-                        list3[0],
-                        " "
-                    });
+                    myTreeNode.Text += "[" + messageChinese[i] + "]=[" + messageChinese[i + 1] + "][" + messageChinese[i + 2] + "] " + messageChinese[0] + " ";
                     i += 3;
                 }
             }
-            bool flag7 = MyClass.language == MyClass.Language.ENGLISH;
-            if (flag7)
+            if (MyClass.language == MyClass.Language.ENGLISH)
             {
                 i = 1;
-                while (i < list2.Count)
+                while (i < messageTemp.Count)
                 {
-                    myTreeNode2 = myTreeNode;
-                    myTreeNode2.Text = string.Concat(new string[]
-                    {
-                        myTreeNode2.Text,
-                        "[",
-                        list2[i],
-                        "]=[",
-                        list2[i + 1],
-                        "][",
-                        list2[i + 2],
-                        "] ",
-                        list2[0],
-                        " "
-                    });
+                    myTreeNode.Text += "[" + messageTemp[i] + "]=[" + messageTemp[i + 1] + "][" + messageTemp[i + 2] + "] " + messageTemp[0] + " ";
                     i += 3;
                 }
             }
             myTreeNode.Text = myTreeNode.Text.Substring(0, myTreeNode.Text.Length - 3) + MyClass.AddSpace(16);
-            bool isUse17 = this.analog_Device_Control1.IsUse;
-            if (isUse17)
+            if (this.analog_Device_Control1.IsUse)
             {
                 MyClass.In1_OnUse = MyClass.Device.IR;
             }
-            bool isUse18 = this.analog_Device_Control2.IsUse;
-            if (isUse18)
+            if (this.analog_Device_Control2.IsUse)
             {
                 MyClass.In2_OnUse = MyClass.Device.IR;
             }
-            bool isUse19 = this.analog_Device_Control3.IsUse;
-            if (isUse19)
+            if (this.analog_Device_Control3.IsUse)
             {
                 MyClass.In3_OnUse = MyClass.Device.IR;
             }
-            bool isUse20 = this.analog_Device_Control4.IsUse;
-            if (isUse20)
+            if (this.analog_Device_Control4.IsUse)
             {
                 MyClass.In4_OnUse = MyClass.Device.IR;
             }
-            bool isUse21 = this.analog_Device_Control5.IsUse;
-            if (isUse21)
+            if (this.analog_Device_Control5.IsUse)
             {
                 MyClass.In5_OnUse = MyClass.Device.IR;
             }
-            bool isUse22 = this.analog_Device_Control6.IsUse;
-            if (isUse22)
+            if (this.analog_Device_Control6.IsUse)
             {
                 MyClass.In6_OnUse = MyClass.Device.IR;
             }
-            bool isUse23 = this.analog_Device_Control7.IsUse;
-            if (isUse23)
+            if (this.analog_Device_Control7.IsUse)
             {
                 MyClass.In7_OnUse = MyClass.Device.IR;
             }
-            bool isUse24 = this.analog_Device_Control8.IsUse;
-            if (isUse24)
+            if (this.analog_Device_Control8.IsUse)
             {
                 MyClass.In8_OnUse = MyClass.Device.IR;
             }
@@ -561,9 +471,9 @@ namespace NORVIZO.Forms
             myTreeNode.FrmDataAddValue(this.analog_Device_Control7.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control7.SecondRadioButton_IsChecked);
             myTreeNode.FrmDataAddValue(this.analog_Device_Control8.Name + "SecondRadioButton_IsChecked", this.analog_Device_Control8.SecondRadioButton_IsChecked);
             myTreeNode.FrmDataAddValue(this.cboLogicalRelationship.Name + "SelectedIndex", this.cboLogicalRelationship.SelectedIndex);
-            myTreeNode.Port = list;
+            myTreeNode.Port = portAdd;
             myTreeNode.IndentType = MyClass.IndentType.Indent_If;
-            myTreeNode.NodeMessage = list2;
+            myTreeNode.NodeMessage = messageTemp;
             MyClass.AddToTreeview(myTreeNode, selectTreeNode, true);
         }
 
@@ -571,8 +481,7 @@ namespace NORVIZO.Forms
         {
             string text = string.Empty;
             int i = 0;
-            bool flag = node.ID != string.Empty;
-            if (flag)
+            if (node.ID != string.Empty)
             {
                 text = text + "\n" + MyClass.AddTab(node.IndentCount);
                 text = text + "Label_" + node.ID + ":  \n";
@@ -594,19 +503,18 @@ namespace NORVIZO.Forms
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
         }
 
         private void btnOK_Click(object sender, EventArgs e)
         {
             this.CreateNode(MyClass.Device.IR, this.selectTreeNode);
-            base.Close();
+            this.Close();
         }
 
         private void ControlTextSetToChinese(MyClass.Language language)
         {
-            bool flag = language == MyClass.Language.CHINESE;
-            if (flag)
+            if (language == MyClass.Language.CHINESE)
             {
                 this.btnOK.Text = "确认";
                 this.btnCancel.Text = "取消";
@@ -666,8 +574,7 @@ namespace NORVIZO.Forms
 
         private void ControlTextSetToEnglish(MyClass.Language language)
         {
-            bool flag = language == MyClass.Language.ENGLISH;
-            if (flag)
+            if (language == MyClass.Language.ENGLISH)
             {
                 this.btnOK.Text = "OK";
                 this.btnCancel.Text = "Cancel";
@@ -728,13 +635,12 @@ namespace NORVIZO.Forms
         private void btnChangeDevice_Click(object sender, EventArgs e)
         {
             using (frm_ChangeToOtherDevice frm = new frm_ChangeToOtherDevice(this.selectTreeNode, MyClass.Device.IR)) frm.ShowDialog();
-            base.Close();
+            this.Close();
         }
 
         protected override void Dispose(bool disposing)
         {
-            bool flag = disposing && this.components != null;
-            if (flag)
+            if (disposing && this.components != null)
             {
                 this.components.Dispose();
             }
@@ -743,68 +649,68 @@ namespace NORVIZO.Forms
 
         private void InitializeComponent()
         {
-            this.pictureBox1 = new global::System.Windows.Forms.PictureBox();
-            this.btnOK = new global::System.Windows.Forms.Button();
-            this.btnCancel = new global::System.Windows.Forms.Button();
-            this.label2 = new global::System.Windows.Forms.Label();
-            this.cboLogicalRelationship = new global::System.Windows.Forms.ComboBox();
-            this.btnChangeDevice = new global::System.Windows.Forms.Button();
-            this.analog_Device_Control8 = new global::MyControls.Analog_Device_Control();
-            this.analog_Device_Control7 = new global::MyControls.Analog_Device_Control();
-            this.analog_Device_Control6 = new global::MyControls.Analog_Device_Control();
-            this.analog_Device_Control5 = new global::MyControls.Analog_Device_Control();
-            this.analog_Device_Control4 = new global::MyControls.Analog_Device_Control();
-            this.analog_Device_Control3 = new global::MyControls.Analog_Device_Control();
-            this.analog_Device_Control2 = new global::MyControls.Analog_Device_Control();
-            this.analog_Device_Control1 = new global::MyControls.Analog_Device_Control();
-            ((global::System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
-            base.SuspendLayout();
-            this.pictureBox1.Location = new global::System.Drawing.Point(135, 12);
+            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.btnOK = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
+            this.label2 = new System.Windows.Forms.Label();
+            this.cboLogicalRelationship = new System.Windows.Forms.ComboBox();
+            this.btnChangeDevice = new System.Windows.Forms.Button();
+            this.analog_Device_Control8 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control7 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control6 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control5 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control4 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control3 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control2 = new MyControls.Analog_Device_Control();
+            this.analog_Device_Control1 = new MyControls.Analog_Device_Control();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).BeginInit();
+            this.SuspendLayout();
+            this.pictureBox1.Location = new System.Drawing.Point(135, 12);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new global::System.Drawing.Size(160, 160);
-            this.pictureBox1.SizeMode = global::System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.pictureBox1.Size = new System.Drawing.Size(160, 160);
+            this.pictureBox1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBox1.TabIndex = 5;
             this.pictureBox1.TabStop = false;
-            this.btnOK.Location = new global::System.Drawing.Point(485, 29);
+            this.btnOK.Location = new System.Drawing.Point(485, 29);
             this.btnOK.Name = "btnOK";
-            this.btnOK.Size = new global::System.Drawing.Size(118, 60);
+            this.btnOK.Size = new System.Drawing.Size(118, 60);
             this.btnOK.TabIndex = 0;
             this.btnOK.Text = "OK";
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.Click += new global::System.EventHandler(this.btnOK_Click);
-            this.btnCancel.DialogResult = global::System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new global::System.Drawing.Point(618, 29);
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(618, 29);
             this.btnCancel.Name = "btnCancel";
-            this.btnCancel.Size = new global::System.Drawing.Size(118, 60);
+            this.btnCancel.Size = new System.Drawing.Size(118, 60);
             this.btnCancel.TabIndex = 1;
             this.btnCancel.Text = "Cancel";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new global::System.EventHandler(this.btnCancel_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             this.label2.AutoSize = true;
-            this.label2.Font = new global::System.Drawing.Font("Courier New", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
-            this.label2.Location = new global::System.Drawing.Point(537, 157);
+            this.label2.Font = new System.Drawing.Font("Courier New", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label2.Location = new System.Drawing.Point(537, 157);
             this.label2.Name = "label2";
-            this.label2.Size = new global::System.Drawing.Size(91, 15);
+            this.label2.Size = new System.Drawing.Size(91, 15);
             this.label2.TabIndex = 11;
             this.label2.Text = "Relationship";
-            this.cboLogicalRelationship.DropDownStyle = global::System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cboLogicalRelationship.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cboLogicalRelationship.FormattingEnabled = true;
             this.cboLogicalRelationship.Items.AddRange(new object[]
             {
                 "AND &&",
                 "OR ||"
             });
-            this.cboLogicalRelationship.Location = new global::System.Drawing.Point(634, 156);
+            this.cboLogicalRelationship.Location = new System.Drawing.Point(634, 156);
             this.cboLogicalRelationship.Name = "cboLogicalRelationship";
-            this.cboLogicalRelationship.Size = new global::System.Drawing.Size(102, 20);
+            this.cboLogicalRelationship.Size = new System.Drawing.Size(102, 20);
             this.cboLogicalRelationship.TabIndex = 3;
-            this.btnChangeDevice.Location = new global::System.Drawing.Point(643, 102);
+            this.btnChangeDevice.Location = new System.Drawing.Point(643, 102);
             this.btnChangeDevice.Name = "btnChangeDevice";
-            this.btnChangeDevice.Size = new global::System.Drawing.Size(93, 35);
+            this.btnChangeDevice.Size = new System.Drawing.Size(93, 35);
             this.btnChangeDevice.TabIndex = 2;
             this.btnChangeDevice.Text = "Change Device";
             this.btnChangeDevice.UseVisualStyleBackColor = true;
-            this.btnChangeDevice.Click += new global::System.EventHandler(this.btnChangeDevice_Click);
+            this.btnChangeDevice.Click += new System.EventHandler(this.btnChangeDevice_Click);
             this.analog_Device_Control8.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control8.ComboBoxFirstItemText = "Item1";
             this.analog_Device_Control8.ComboBoxSelectIndex = 0;
@@ -813,11 +719,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control8.Enabled = false;
             this.analog_Device_Control8.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control8.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control8.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control8.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control8.GroupName = "GroupName";
             this.analog_Device_Control8.IsUse = false;
-            this.analog_Device_Control8.Location = new global::System.Drawing.Point(565, 301);
-            this.analog_Device_Control8.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control8.Location = new System.Drawing.Point(565, 301);
+            this.analog_Device_Control8.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control8.Name = "analog_Device_Control8";
             this.analog_Device_Control8.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control8.NumericUpDownMaximum = 1023m;
@@ -827,7 +733,7 @@ namespace NORVIZO.Forms
             this.analog_Device_Control8.NumericUpDownVisible = true;
             this.analog_Device_Control8.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control8.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control8.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control8.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control8.TabIndex = 11;
             this.analog_Device_Control7.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control7.ComboBoxFirstItemText = "Item1";
@@ -837,11 +743,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control7.Enabled = false;
             this.analog_Device_Control7.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control7.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control7.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control7.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control7.GroupName = "GroupName";
             this.analog_Device_Control7.IsUse = false;
-            this.analog_Device_Control7.Location = new global::System.Drawing.Point(376, 301);
-            this.analog_Device_Control7.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control7.Location = new System.Drawing.Point(376, 301);
+            this.analog_Device_Control7.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control7.Name = "analog_Device_Control7";
             this.analog_Device_Control7.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control7.NumericUpDownMaximum = 1023m;
@@ -851,7 +757,7 @@ namespace NORVIZO.Forms
             this.analog_Device_Control7.NumericUpDownVisible = true;
             this.analog_Device_Control7.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control7.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control7.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control7.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control7.TabIndex = 10;
             this.analog_Device_Control6.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control6.ComboBoxFirstItemText = "Item1";
@@ -861,11 +767,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control6.Enabled = false;
             this.analog_Device_Control6.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control6.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control6.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control6.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control6.GroupName = "GroupName";
             this.analog_Device_Control6.IsUse = false;
-            this.analog_Device_Control6.Location = new global::System.Drawing.Point(197, 301);
-            this.analog_Device_Control6.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control6.Location = new System.Drawing.Point(197, 301);
+            this.analog_Device_Control6.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control6.Name = "analog_Device_Control6";
             this.analog_Device_Control6.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control6.NumericUpDownMaximum = 1023m;
@@ -875,7 +781,7 @@ namespace NORVIZO.Forms
             this.analog_Device_Control6.NumericUpDownVisible = true;
             this.analog_Device_Control6.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control6.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control6.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control6.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control6.TabIndex = 9;
             this.analog_Device_Control5.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control5.ComboBoxFirstItemText = "Item1";
@@ -884,11 +790,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control5.ComboBoxVisible = true;
             this.analog_Device_Control5.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control5.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control5.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control5.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control5.GroupName = "GroupName";
             this.analog_Device_Control5.IsUse = false;
-            this.analog_Device_Control5.Location = new global::System.Drawing.Point(13, 301);
-            this.analog_Device_Control5.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control5.Location = new System.Drawing.Point(13, 301);
+            this.analog_Device_Control5.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control5.Name = "analog_Device_Control5";
             this.analog_Device_Control5.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control5.NumericUpDownMaximum = 1023m;
@@ -898,7 +804,7 @@ namespace NORVIZO.Forms
             this.analog_Device_Control5.NumericUpDownVisible = true;
             this.analog_Device_Control5.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control5.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control5.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control5.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control5.TabIndex = 8;
             this.analog_Device_Control4.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control4.ComboBoxFirstItemText = "Item1";
@@ -907,11 +813,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control4.ComboBoxVisible = true;
             this.analog_Device_Control4.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control4.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control4.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control4.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control4.GroupName = "GroupName";
             this.analog_Device_Control4.IsUse = false;
-            this.analog_Device_Control4.Location = new global::System.Drawing.Point(565, 187);
-            this.analog_Device_Control4.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control4.Location = new System.Drawing.Point(565, 187);
+            this.analog_Device_Control4.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control4.Name = "analog_Device_Control4";
             this.analog_Device_Control4.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control4.NumericUpDownMaximum = 1023m;
@@ -921,7 +827,7 @@ namespace NORVIZO.Forms
             this.analog_Device_Control4.NumericUpDownVisible = true;
             this.analog_Device_Control4.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control4.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control4.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control4.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control4.TabIndex = 7;
             this.analog_Device_Control3.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control3.ComboBoxFirstItemText = "Item1";
@@ -930,11 +836,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control3.ComboBoxVisible = true;
             this.analog_Device_Control3.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control3.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control3.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control3.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control3.GroupName = "GroupName";
             this.analog_Device_Control3.IsUse = false;
-            this.analog_Device_Control3.Location = new global::System.Drawing.Point(376, 187);
-            this.analog_Device_Control3.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control3.Location = new System.Drawing.Point(376, 187);
+            this.analog_Device_Control3.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control3.Name = "analog_Device_Control3";
             this.analog_Device_Control3.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control3.NumericUpDownMaximum = 1023m;
@@ -944,7 +850,7 @@ namespace NORVIZO.Forms
             this.analog_Device_Control3.NumericUpDownVisible = true;
             this.analog_Device_Control3.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control3.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control3.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control3.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control3.TabIndex = 6;
             this.analog_Device_Control2.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control2.ComboBoxFirstItemText = "Item1";
@@ -953,11 +859,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control2.ComboBoxVisible = true;
             this.analog_Device_Control2.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control2.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control2.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control2.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control2.GroupName = "GroupName";
             this.analog_Device_Control2.IsUse = false;
-            this.analog_Device_Control2.Location = new global::System.Drawing.Point(197, 187);
-            this.analog_Device_Control2.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control2.Location = new System.Drawing.Point(197, 187);
+            this.analog_Device_Control2.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control2.Name = "analog_Device_Control2";
             this.analog_Device_Control2.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control2.NumericUpDownMaximum = 1023m;
@@ -967,7 +873,7 @@ namespace NORVIZO.Forms
             this.analog_Device_Control2.NumericUpDownVisible = true;
             this.analog_Device_Control2.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control2.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control2.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control2.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control2.TabIndex = 5;
             this.analog_Device_Control1.CheckBoxName = "CheckBoxName";
             this.analog_Device_Control1.ComboBoxFirstItemText = "Item1";
@@ -976,11 +882,11 @@ namespace NORVIZO.Forms
             this.analog_Device_Control1.ComboBoxVisible = true;
             this.analog_Device_Control1.FirstRadioButton_IsChecked = true;
             this.analog_Device_Control1.FirstRadioButton_Text = "Text";
-            this.analog_Device_Control1.Font = new global::System.Drawing.Font("Verdana", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, 0);
+            this.analog_Device_Control1.Font = new System.Drawing.Font("Verdana", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.analog_Device_Control1.GroupName = "GroupName";
             this.analog_Device_Control1.IsUse = false;
-            this.analog_Device_Control1.Location = new global::System.Drawing.Point(13, 187);
-            this.analog_Device_Control1.Margin = new global::System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.analog_Device_Control1.Location = new System.Drawing.Point(13, 187);
+            this.analog_Device_Control1.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
             this.analog_Device_Control1.Name = "analog_Device_Control1";
             this.analog_Device_Control1.NumericUpDownFirstDefaultValue = 185m;
             this.analog_Device_Control1.NumericUpDownMaximum = 1023m;
@@ -990,70 +896,70 @@ namespace NORVIZO.Forms
             this.analog_Device_Control1.NumericUpDownVisible = true;
             this.analog_Device_Control1.SecondRadioButton_IsChecked = false;
             this.analog_Device_Control1.SecondRadioButton_Text = "Text";
-            this.analog_Device_Control1.Size = new global::System.Drawing.Size(171, 92);
+            this.analog_Device_Control1.Size = new System.Drawing.Size(171, 92);
             this.analog_Device_Control1.TabIndex = 4;
-            base.AcceptButton = this.btnOK;
-            this.AutoScaleDimensions = new global::System.Drawing.SizeF(6f, 12f);
-            this.AutoScaleMode = global::System.Windows.Forms.AutoScaleMode.Font;
+            this.AcceptButton = this.btnOK;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
-            base.CancelButton = this.btnCancel;
-            base.ClientSize = new global::System.Drawing.Size(754, 414);
-            base.Controls.Add(this.analog_Device_Control8);
-            base.Controls.Add(this.analog_Device_Control7);
-            base.Controls.Add(this.analog_Device_Control6);
-            base.Controls.Add(this.analog_Device_Control5);
-            base.Controls.Add(this.analog_Device_Control4);
-            base.Controls.Add(this.analog_Device_Control3);
-            base.Controls.Add(this.analog_Device_Control2);
-            base.Controls.Add(this.btnChangeDevice);
-            base.Controls.Add(this.analog_Device_Control1);
-            base.Controls.Add(this.cboLogicalRelationship);
-            base.Controls.Add(this.label2);
-            base.Controls.Add(this.btnCancel);
-            base.Controls.Add(this.btnOK);
-            base.Controls.Add(this.pictureBox1);
-            this.ForeColor = global::System.Drawing.SystemColors.ControlText;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(754, 414);
+            this.Controls.Add(this.analog_Device_Control8);
+            this.Controls.Add(this.analog_Device_Control7);
+            this.Controls.Add(this.analog_Device_Control6);
+            this.Controls.Add(this.analog_Device_Control5);
+            this.Controls.Add(this.analog_Device_Control4);
+            this.Controls.Add(this.analog_Device_Control3);
+            this.Controls.Add(this.analog_Device_Control2);
+            this.Controls.Add(this.btnChangeDevice);
+            this.Controls.Add(this.analog_Device_Control1);
+            this.Controls.Add(this.cboLogicalRelationship);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.btnCancel);
+            this.Controls.Add(this.btnOK);
+            this.Controls.Add(this.pictureBox1);
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
             this.KeyPreview = true;
             this.MaximizeBox = false;
-            this.MaximumSize = new global::System.Drawing.Size(770, 453);
-            base.Name = "frm_IR";
-            base.StartPosition = global::System.Windows.Forms.FormStartPosition.CenterParent;
+            this.MaximumSize = new System.Drawing.Size(770, 453);
+            this.Name = "frm_IR";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "IR";
-            ((global::System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
-            base.ResumeLayout(false);
-            base.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)this.pictureBox1).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
 
-        public global::System.Windows.Forms.PictureBox pictureBox1;
+        public System.Windows.Forms.PictureBox pictureBox1;
 
-        public global::System.Windows.Forms.Button btnOK;
+        public System.Windows.Forms.Button btnOK;
 
-        public global::System.Windows.Forms.Button btnCancel;
+        public System.Windows.Forms.Button btnCancel;
 
-        private global::System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label2;
 
-        public global::System.Windows.Forms.ComboBox cboLogicalRelationship;
+        public System.Windows.Forms.ComboBox cboLogicalRelationship;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control1;
+        private MyControls.Analog_Device_Control analog_Device_Control1;
 
-        public global::System.Windows.Forms.Button btnChangeDevice;
+        public System.Windows.Forms.Button btnChangeDevice;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control2;
+        private MyControls.Analog_Device_Control analog_Device_Control2;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control3;
+        private MyControls.Analog_Device_Control analog_Device_Control3;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control4;
+        private MyControls.Analog_Device_Control analog_Device_Control4;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control5;
+        private MyControls.Analog_Device_Control analog_Device_Control5;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control6;
+        private MyControls.Analog_Device_Control analog_Device_Control6;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control7;
+        private MyControls.Analog_Device_Control analog_Device_Control7;
 
-        private global::MyControls.Analog_Device_Control analog_Device_Control8;
+        private MyControls.Analog_Device_Control analog_Device_Control8;
 
         private MyTreeNode selectTreeNode = new MyTreeNode();
 
-        private global::System.ComponentModel.IContainer components = null;
+        private System.ComponentModel.IContainer components = null;
     }
 }
