@@ -215,7 +215,6 @@ namespace NORVIZO
                 if (node.Name != "Function_End" && node.Name != "Program_Start" && node.Name != "Program_End")
                 {
                     MyTreeNode xNode = node;
-                    bool flag = true;
                     while (xNode.Parent != null)
                     {
                         // A checked ancestor already carries this node in its subtree, so adding
@@ -223,15 +222,11 @@ namespace NORVIZO
                         // descendants, which that ancestor covers as well.
                         if (xNode.Parent.Checked)
                         {
-                            flag = false;
                             return;
                         }
                         xNode = xNode.Parent as MyTreeNode;
                     }
-                    if (flag)
-                    {
-                        treeNodeCopy.Add(node);
-                    }
+                    treeNodeCopy.Add(node);
                 }
             }
             foreach (MyTreeNode xnode in node.Nodes)

@@ -338,7 +338,7 @@ namespace NORVIZO {
           DialogResult ret = MessageBox.Show("Find a useless \"goto\" node: " + fartherNode.Text + ".\nIt will cause compilation errors,do you want to delete it?"
           , "Waring", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
           if (ret == DialogResult.Yes) {
-            FrmMain.copyCutPasteDelete.DeleteOneNode(fartherNode as MyTreeNode, false);
+            FrmMain.copyCutPasteDelete.DeleteOneNode(fartherNode, false);
             requestToRefreshAgain = true;
           }
         } else {
@@ -358,11 +358,9 @@ namespace NORVIZO {
       //将NodeCode的所有信息刷做重新刷新一下。把它变成最新的
       fartherNode.NodeCode = GetNodeMessage(fartherNode);
 
-      List<string> arry = new List<string>();
-      arry = fartherNode.Port;
       // Each entry counts once, so a node naming the same port twice adds 2. Strings other than
       // IN1-IN8 and OUT1-OUT8 are ignored.
-      foreach (string port in arry) {   //20190804 | 判断哪个端口被占用了
+      foreach (string port in fartherNode.Port) {   //20190804 | 判断哪个端口被占用了
         switch (port) {
           case "IN1":
             In1_OnUseCount++;
@@ -448,7 +446,6 @@ namespace NORVIZO {
 
       // Reset on every call, then written into the header.
       LcdAddress = "unsigned char _LCD_Addr=0x27;\n";
-      string boardConfig = "\tlcd_monitor_=OLED_128x64_Enable;\n";
 
       // Only the descendants of the first top-level node are emitted, in tree order; that node
       // itself is not.
@@ -534,8 +531,7 @@ namespace NORVIZO {
 
         //20190730 | 插入节点 
         MyTreeNode node = tnParent.Nodes[i] as MyTreeNode;
-        string code = string.Empty;
-        code = node.NodeCode;
+        string code = node.NodeCode;
         // IndentCount 1 yields two tabs, the prefix GetCode looks for.
         array.Insert(insertNo, AddTab(node.IndentCount) + code + "\n");
         TranslateIntoCode(node, array);

@@ -66,15 +66,15 @@ namespace NORVIZO
             // TreeNode's own state is written first, and the constructor's base(info, context)
             // reads it back, so both sides must keep calling the base.
             base.Serialize(si, context);
-            si.AddValue("FrmData", (object)FrmData);
+            si.AddValue("FrmData", FrmData);
             si.AddValue("NodeNo", NodeNo);
-            si.AddValue("NodeMessage", (object)NodeMessage);
-            si.AddValue("NodeCode", (object)NodeCode);
-            si.AddValue("Port", (object)Port);
-            si.AddValue("ID", (object)ID);
-            si.AddValue("IndentType", (object)IndentType);
+            si.AddValue("NodeMessage", NodeMessage);
+            si.AddValue("NodeCode", NodeCode);
+            si.AddValue("Port", Port);
+            si.AddValue("ID", ID);
+            si.AddValue("IndentType", IndentType);
             si.AddValue("IndentCount", IndentCount);
-            si.AddValue("mark", (object)mark);
+            si.AddValue("mark", mark);
             si.AddValue("MyTreeNode.Name", Name);
             si.AddValue("MyTreeNode.ImageKey", ImageKey);
             si.AddValue("MyTreeNode.SelectedImageKey", SelectedImageKey);
