@@ -85,8 +85,8 @@ namespace NORVIZO.Forms
         public void CreateNode(MyClass.Device device, MyTreeNode selectTreeNode)
         {
             MyTreeNode node = new MyTreeNode();
-            List<string> DiffLanguageMessage = new List<string>();//English message, stored in the node and used for the script
-            List<string> CommonMessage = new List<string>();//Chinese message, used only for display
+            List<string> EnglishMessage = new List<string>();//English message, stored in the node and used for the script
+            List<string> ChineseMessage = new List<string>();//Chinese message, used only for display
             int msgCount;
 
             #region "Tag MyTreeNode information"
@@ -111,28 +111,28 @@ namespace NORVIZO.Forms
                 // Each entry is a unit/value pair, added in µs, ms, s, min, h order.
                 if (delay_Control1.Time > 0)
                 {
-                    CommonMessage.Add("微秒");
-                    CommonMessage.Add(delay_Control1.Time.ToString());
+                    ChineseMessage.Add("微秒");
+                    ChineseMessage.Add(delay_Control1.Time.ToString());
                 }
                 if (delay_Control2.Time > 0)
                 {
-                    CommonMessage.Add("毫秒");
-                    CommonMessage.Add(delay_Control2.Time.ToString());
+                    ChineseMessage.Add("毫秒");
+                    ChineseMessage.Add(delay_Control2.Time.ToString());
                 }
                 if (delay_Control3.Time > 0)
                 {
-                    CommonMessage.Add("秒");
-                    CommonMessage.Add(delay_Control3.Time.ToString());
+                    ChineseMessage.Add("秒");
+                    ChineseMessage.Add(delay_Control3.Time.ToString());
                 }
                 if (delay_Control4.Time > 0)
                 {
-                    CommonMessage.Add("分");
-                    CommonMessage.Add(delay_Control4.Time.ToString());
+                    ChineseMessage.Add("分");
+                    ChineseMessage.Add(delay_Control4.Time.ToString());
                 }
                 if (delay_Control5.Time > 0)
                 {
-                    CommonMessage.Add("时");
-                    CommonMessage.Add(delay_Control5.Time.ToString());
+                    ChineseMessage.Add("时");
+                    ChineseMessage.Add(delay_Control5.Time.ToString());
                 }
 
             }
@@ -142,40 +142,40 @@ namespace NORVIZO.Forms
             // "Minutes", "100".
             if (delay_Control1.Time > 0)
             {
-                DiffLanguageMessage.Add("microseconds");
-                DiffLanguageMessage.Add(delay_Control1.Time.ToString());
+                EnglishMessage.Add("microseconds");
+                EnglishMessage.Add(delay_Control1.Time.ToString());
             }
             if (delay_Control2.Time > 0)
             {
-                DiffLanguageMessage.Add("Milliseconds");
-                DiffLanguageMessage.Add(delay_Control2.Time.ToString());
+                EnglishMessage.Add("Milliseconds");
+                EnglishMessage.Add(delay_Control2.Time.ToString());
             }
             if (delay_Control3.Time > 0)
             {
-                DiffLanguageMessage.Add("Seconds");
-                DiffLanguageMessage.Add(delay_Control3.Time.ToString());
+                EnglishMessage.Add("Seconds");
+                EnglishMessage.Add(delay_Control3.Time.ToString());
             }
             if (delay_Control4.Time > 0)
             {
-                DiffLanguageMessage.Add("Minutes");
-                DiffLanguageMessage.Add(delay_Control4.Time.ToString());
+                EnglishMessage.Add("Minutes");
+                EnglishMessage.Add(delay_Control4.Time.ToString());
             }
             if (delay_Control5.Time > 0)
             {
-                DiffLanguageMessage.Add("Hours");
-                DiffLanguageMessage.Add(delay_Control5.Time.ToString());
+                EnglishMessage.Add("Hours");
+                EnglishMessage.Add(delay_Control5.Time.ToString());
             }
             // The Chinese list has the same entries as this one, so both are non-empty past this
             // point, and the Substring calls below always find a trailing comma to remove.
-            if (DiffLanguageMessage.Count <= 0) return;
+            if (EnglishMessage.Count <= 0) return;
             #endregion
 
             #region "Display message in grid view"
             if (MyClass.language == MyClass.Language.CHINESE)
             {
-                for (msgCount = 0; msgCount < CommonMessage.Count; msgCount += 2)
+                for (msgCount = 0; msgCount < ChineseMessage.Count; msgCount += 2)
                 {
-                    node.Text += "[" + CommonMessage[msgCount] + "]=[" + CommonMessage[msgCount + 1] + "],";
+                    node.Text += "[" + ChineseMessage[msgCount] + "]=[" + ChineseMessage[msgCount + 1] + "],";
 
                 }
                 // This drops the last comma, e.g. "延迟: [秒]=[5]," becomes "延迟: [秒]=[5]", then adds
@@ -185,9 +185,9 @@ namespace NORVIZO.Forms
             else//English,French,etc
             {
                 // Any language other than Chinese is displayed with the English unit names.
-                for (msgCount = 0; msgCount < DiffLanguageMessage.Count; msgCount += 2)
+                for (msgCount = 0; msgCount < EnglishMessage.Count; msgCount += 2)
                 {
-                    node.Text += "[" + DiffLanguageMessage[msgCount] + "]=[" + DiffLanguageMessage[msgCount + 1] + "],";
+                    node.Text += "[" + EnglishMessage[msgCount] + "]=[" + EnglishMessage[msgCount + 1] + "],";
 
                 }
                 //Adjust the space size so look good
@@ -209,7 +209,7 @@ namespace NORVIZO.Forms
             #endregion
 
             node.IndentType = MyClass.IndentType.None;
-            node.NodeMessage = DiffLanguageMessage;//Diff language message
+            node.NodeMessage = EnglishMessage;
 
             #region "Add to treeviewProgram"
             MyClass.AddToTreeview(node, selectTreeNode, true);
@@ -309,7 +309,7 @@ namespace NORVIZO.Forms
         private void btnChangeDevice_Click(object sender, EventArgs e)
         {
             //Close current Form and Invoke new Form
-            frm_ChangeToOtherDevice changeForm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Goto);
+            frm_ChangeToOtherDevice changeForm = new frm_ChangeToOtherDevice(selectTreeNode, MyClass.Device.Delay);
             changeForm.ShowDialog();
             changeForm.Dispose();
             // This form closes after the change dialog returns, whatever that dialog's result.

@@ -25,9 +25,9 @@ namespace NORVIZO.Forms
             pictureBox1.BackgroundImage = Resources.Digital_Write;
             pictureBox1.BackgroundImageLayout = ImageLayout.Stretch;
 
-            Bitmap imageSize = new Bitmap(Resources.Digital_Write);
-            Icon icon = Icon.FromHandle(imageSize.GetHicon());
-            imageSize.Dispose();
+            Bitmap bitmap = new Bitmap(Resources.Digital_Write);
+            Icon icon = Icon.FromHandle(bitmap.GetHicon());
+            bitmap.Dispose();
             Icon = icon;
 
             // Change device is offered only when editing an existing entry, since a new entry has
@@ -63,7 +63,7 @@ namespace NORVIZO.Forms
                 && Out8_OnUse != sourceDevice
                 && !(Out8_OnUse == Device.NONE)) onOff_Device_Control8.Enabled = false;
 
-            // This pass runs after the checks above, so any output with a zero use count is
+            // This pass runs after the checks above, so outputs 1 to 6 with a zero use count are
             // enabled again whatever those checks decided.
             if (Out1_OnUseCount == 0) onOff_Device_Control1.Enabled = true;
             if (Out2_OnUseCount == 0) onOff_Device_Control2.Enabled = true;

@@ -57,11 +57,11 @@ namespace NORVIZO.Forms
                 FindTargets(child);
         }
 
-        /// <summary>One more than the highest numeric ID in the tree, so digits only.</summary>
+        /// <summary>The highest numeric ID in the subtree, 0 if none; an ID that is not a number counts as 0.</summary>
         private static int HighestID(MyTreeNode node)
         {
-            int max, id;
-            max = int.TryParse(node.ID, out id) ? id : 0;
+            int id;
+            int max = int.TryParse(node.ID, out id) ? id : 0;
             foreach (MyTreeNode child in node.Nodes)
                 max = Math.Max(max, HighestID(child));
             return max;

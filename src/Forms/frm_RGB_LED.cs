@@ -20,7 +20,7 @@ namespace NORVIZO.Forms
         // The port groups OUT1..OUT8 and their check boxes and combos, in port order.
         GroupBox[] ports;
         CheckBox[] uses;
-        ComboBox[] colours;
+        ComboBox[] colourBoxes;
 
         public frm_RGB_LED(MyClass.Device sourceDevice, MyTreeNode SelectTreeNode)
         {
@@ -28,8 +28,8 @@ namespace NORVIZO.Forms
             selectTreeNode = SelectTreeNode;
             ports = new GroupBox[] { grpOut1, grpOut2, grpOut3, grpOut4, grpOut5, grpOut6, grpOut7, grpOut8 };
             uses = new CheckBox[] { chkOut1, chkOut2, chkOut3, chkOut4, chkOut5, chkOut6, chkOut7, chkOut8 };
-            colours = new ComboBox[] { cboOut1, cboOut2, cboOut3, cboOut4, cboOut5, cboOut6, cboOut7, cboOut8 };
-            foreach (ComboBox c in colours) c.SelectedIndex = 0;
+            colourBoxes = new ComboBox[] { cboOut1, cboOut2, cboOut3, cboOut4, cboOut5, cboOut6, cboOut7, cboOut8 };
+            foreach (ComboBox c in colourBoxes) c.SelectedIndex = 0;
             pictureBox1.BackgroundImage = Properties.Resources.RGB_LED;
             pictureBox1.BackgroundImageLayout = ImageLayout.Stretch;
             Bitmap bitmap = new Bitmap(Properties.Resources.RGB_LED);
@@ -67,7 +67,7 @@ namespace NORVIZO.Forms
                 for (int i = 0; i < ports.Length; i++)
                 {
                     uses[i].Checked = (bool)SelectTreeNode.FrmDataGetValue(uses[i].Name + "Checked");
-                    colours[i].SelectedIndex = (int)SelectTreeNode.FrmDataGetValue(colours[i].Name + "SelectedIndex");
+                    colourBoxes[i].SelectedIndex = (int)SelectTreeNode.FrmDataGetValue(colourBoxes[i].Name + "SelectedIndex");
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace NORVIZO.Forms
             for (int i = 0; i < ports.Length; i++)
             {
                 if (!uses[i].Checked) continue;
-                int colour = colours[i].SelectedIndex;
+                int colour = colourBoxes[i].SelectedIndex;
                 nodePort.Add("OUT" + (i + 1));
                 nodeMessage.Add("OUT" + (i + 1));
                 nodeMessage.Add(Colours[colour]);
@@ -121,7 +121,7 @@ namespace NORVIZO.Forms
             for (int i = 0; i < ports.Length; i++)
             {
                 node.FrmDataAddValue(uses[i].Name + "Checked", uses[i].Checked);
-                node.FrmDataAddValue(colours[i].Name + "SelectedIndex", colours[i].SelectedIndex);
+                node.FrmDataAddValue(colourBoxes[i].Name + "SelectedIndex", colourBoxes[i].SelectedIndex);
             }
             node.Port = nodePort;
             node.IndentType = MyClass.IndentType.None;
@@ -155,7 +155,7 @@ namespace NORVIZO.Forms
         private void chkOut_CheckedChanged(object sender, EventArgs e)
         {
             int i = Array.IndexOf(uses, sender);
-            if (i >= 0) colours[i].Enabled = uses[i].Checked;
+            if (i >= 0) colourBoxes[i].Enabled = uses[i].Checked;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -182,9 +182,9 @@ namespace NORVIZO.Forms
             {
                 ports[i].Text = output + (i + 1);
                 uses[i].Text = use;
-                int selected = colours[i].SelectedIndex;
-                for (int j = 0; j < colourTexts.Length; j++) colours[i].Items[j] = colourTexts[j];
-                colours[i].SelectedIndex = selected;
+                int selected = colourBoxes[i].SelectedIndex;
+                for (int j = 0; j < colourTexts.Length; j++) colourBoxes[i].Items[j] = colourTexts[j];
+                colourBoxes[i].SelectedIndex = selected;
             }
         }
 
