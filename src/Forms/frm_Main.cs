@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
-using NORVIZO.Forms;
 
 namespace NORVIZO
 {

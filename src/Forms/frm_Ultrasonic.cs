@@ -38,7 +38,7 @@ namespace NORVIZO.Forms
             MyClass.Device[] owners = { MyClass.In1_OnUse, MyClass.In2_OnUse, MyClass.In3_OnUse, MyClass.In4_OnUse,
                 MyClass.In5_OnUse, MyClass.In6_OnUse, MyClass.In7_OnUse, MyClass.In8_OnUse };
             int[] counts = { MyClass.In1_OnUseCount, MyClass.In2_OnUseCount, MyClass.In3_OnUseCount, MyClass.In4_OnUseCount, MyClass.In5_OnUseCount };
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < ports.Length; i++)
             {
                 if (owners[i] != MyClass.Device.Ultrasonic && owners[i] != sourceDevice && owners[i] != MyClass.Device.NONE) ports[i].Enabled = false;
                 if (i < 5 && counts[i] == 0) ports[i].Enabled = true;
@@ -86,7 +86,7 @@ namespace NORVIZO.Forms
             string op = cboLogicalRelationship.SelectedItem.ToString();
             op = op.Substring(op.Length - 2, 2);
             message.Add(op);
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < ports.Length; i++)
             {
                 if (!ports[i].IsUse) continue;
                 bool near = ports[i].FirstRadioButton_IsChecked;
@@ -178,7 +178,7 @@ namespace NORVIZO.Forms
             btnCancel.Text = "取消";
             btnChangeDevice.Text = "更换设备";
             label2.Text = "逻辑关系";
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < ports.Length; i++)
             {
                 ports[i].GroupName = " 输入" + (i + 1);
                 ports[i].CheckBoxName = "使用";
@@ -195,7 +195,7 @@ namespace NORVIZO.Forms
             btnCancel.Text = "Cancel";
             btnChangeDevice.Text = "Change device";
             label2.Text = "Relationship";
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < ports.Length; i++)
             {
                 ports[i].GroupName = "IN" + (i + 1);
                 ports[i].CheckBoxName = "Use";
