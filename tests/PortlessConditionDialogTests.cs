@@ -4,9 +4,9 @@ using NORVIZO;
 using Xunit;
 
 /// <summary>The Line_Sensor, Remocon and Gyro condition dialogs, driven on the main window.</summary>
-public class ConditionDialogTests2
+public class PortlessConditionDialogTests
 {
-    public ConditionDialogTests2()
+    public PortlessConditionDialogTests()
     {
         Ui.NewProgram();
     }

@@ -7,12 +7,12 @@ using NORVIZO.Forms;
 using Xunit;
 
 /// <summary>The condition dialogs with thresholds, colours or pressed inputs, driven on the main window.</summary>
-public class ConditionDialogTests1 : IDisposable
+public class PortConditionDialogTests : IDisposable
 {
     // The dialogs take ports IN1-IN3; their owners are given back after each test.
     readonly MyClass.Device[] owners = { MyClass.In1_OnUse, MyClass.In2_OnUse, MyClass.In3_OnUse };
 
-    public ConditionDialogTests1()
+    public PortConditionDialogTests()
     {
         Ui.NewProgram();
     }

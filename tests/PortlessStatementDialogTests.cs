@@ -2,9 +2,9 @@ using System.Windows.Forms;
 using NORVIZO;
 using Xunit;
 
-public class StatementDialogTests2
+public class PortlessStatementDialogTests
 {
-    public StatementDialogTests2()
+    public PortlessStatementDialogTests()
     {
         Ui.NewProgram();
     }

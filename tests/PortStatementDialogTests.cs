@@ -5,12 +5,12 @@ using NORVIZO;
 using Xunit;
 
 /// <summary>Buzzer, servo motor, LED, motor, output and remote channel blocks, through their dialogs.</summary>
-public class StatementDialogTests1 : IDisposable
+public class PortStatementDialogTests : IDisposable
 {
     // The dialogs record themselves as owners of the ports they use; put the owners back.
     readonly MyClass.Device out1 = MyClass.Out1_OnUse, out2 = MyClass.Out2_OnUse;
 
-    public StatementDialogTests1()
+    public PortStatementDialogTests()
     {
         Ui.NewProgram();
     }
